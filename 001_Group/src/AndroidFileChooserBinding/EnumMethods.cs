@@ -1,0 +1,9 @@
+namespace AndroidFileChooserBinding
+{
+	/// <summary>
+	/// Container for enum helper methods; it declares no members.
+	/// </summary>
+	static class EnumMethods
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Com.Dropbox.Core.Android
+{
+    public partial class AuthActivity
+    {
+    }
+}

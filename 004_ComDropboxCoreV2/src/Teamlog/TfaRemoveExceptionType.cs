@@ -1,0 +1,137 @@
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Dropbox.Core.V2.Teamlog
+{
+    /// <summary>
+    /// Binds the SDK's Java class under this JNI name. Because no Java wrapper is generated, the
+    /// name must equal the shipped class.
+    /// </summary>
+    [global::Android.Runtime.RegisterAttribute("com/dropbox/core/v2/teamlog/TfaRemoveExceptionType", DoNotGenerateAcw=true)]
+    public class TfaRemoveExceptionType : global::Java.Lang.Object
+    {
+
+        internal static new nint class_ref {
+            get {
+                return _members.JniPeerType.PeerReference.Handle;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+        public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+            get { return _members; }
+        }
+
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+        protected override nint ThresholdClass {
+            get { return _members.JniPeerType.PeerReference.Handle; }
+        }
+
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+        protected override global::System.Type ThresholdType {
+            get { return _members.ManagedPeerType; }
+        }
+
+        /// <summary>Constructor for internal use by the runtime.</summary>
+        /// <param name="javaReference">The JNI object reference for the Java class.</param>
+        /// <param name="transfer">Specifies whether or not it should keep ownership of the reference or not.</param>
+        protected TfaRemoveExceptionType (nint javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+        [global::Android.Runtime.Register (".ctor", "(Ljava/lang/String;)V", "")]
+        public unsafe TfaRemoveExceptionType (string description)
+            : base (global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            // Skips construction when Java already created the object and activated this peer,
+            // which would otherwise produce a duplicate Java instance.
+            if (Handle != global::System.IntPtr.Zero)
+                return;
+
+            var native_description = global::Android.Runtime.JNIEnv.NewString (description);
+            const global::System.String __id = "(Ljava/lang/String;)V";
+
+            try {
+                global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+                __args [0] = new global::Java.Interop.JniArgumentValue (native_description);
+                // One argument slot holds the Java string, matching "(Ljava/lang/String;)V".
+                // Binding the handle before finish lets Java constructor callbacks reach this
+                // peer.
+                var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
+                SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+                _members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+            } finally {
+                // Freed in finally, so the local reference is not leaked if the constructor
+                // throws.
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_description);
+            }
+        }
+
+        static global::System.Delegate? cb_getDescription;
+
+        /// <summary>
+        /// Cached after first creation. The Register attribute on Description names this method for
+        /// the runtime, which needs it only when a managed subclass overrides the getter.
+        /// </summary>
+        static global::System.Delegate GetGetDescriptionHandler ()
+        {
+            if (cb_getDescription is null) {
+                cb_getDescription = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetDescription);
+            }
+
+            return cb_getDescription;
+        }
+
+        static nint n_GetDescription (nint jnienv, nint native__this)
+        {
+            // DoNotTransfer, because native__this belongs to the JNI call frame.
+            var __this = global::Java.Lang.Object.GetObject<TfaRemoveExceptionType> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return global::Android.Runtime.JNIEnv.NewString (__this.Description);
+        }
+
+        public virtual unsafe string? Description {
+            [global::Android.Runtime.Register ("getDescription", "()Ljava/lang/String;", "GetGetDescriptionHandler")]
+            get {
+                const global::System.String __id = "getDescription.()Ljava/lang/String;";
+
+                // Called non-virtually when the instance is a managed subclass, so an override may
+                // call base without recursing.
+                var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+                return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+        }
+
+        static global::System.Delegate? cb_toStringMultiline;
+
+        static global::System.Delegate GetToStringMultilineHandler ()
+        {
+            if (cb_toStringMultiline is null) {
+                cb_toStringMultiline = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_ToStringMultiline);
+            }
+
+            return cb_toStringMultiline;
+        }
+
+        static nint n_ToStringMultiline(nint jnienv, nint native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Teamlog.TfaRemoveExceptionType> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return global::Android.Runtime.JNIEnv.NewString (__this.ToStringMultiline());
+        }
+
+        [global::Android.Runtime.Register ("toStringMultiline", "()Ljava/lang/String;", "GetToStringMultilineHandler")]
+        public virtual unsafe string? ToStringMultiline ()
+        {
+            const global::System.String __id = "toStringMultiline.()Ljava/lang/String;";
+
+            var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+            return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+        }
+
+        /// <summary>
+        /// The JNI name here must match the Register attribute. The ids in this file resolve
+        /// against that class.
+        /// </summary>
+        static readonly JniPeerMembers _members = new XAPeerMembers ("com/dropbox/core/v2/teamlog/TfaRemoveExceptionType", typeof (TfaRemoveExceptionType));
+    }
+}
