@@ -220,6 +220,13 @@ namespace Android.Gms.Drive
 			return __ret;
 		}
 
+		public global::Android.Gms.Common.Apis.IPendingResult GetFileUploadPreferences (global::Android.Gms.Common.Apis.GoogleApiClient apiClient)
+		{
+			if (id_getFileUploadPreferences_Lcom_google_android_gms_common_api_GoogleApiClient_ == IntPtr.Zero)
+				id_getFileUploadPreferences_Lcom_google_android_gms_common_api_GoogleApiClient_ = JNIEnv.GetMethodID (class_ref, "getFileUploadPreferences", "(Lcom/google/android/gms/common/api/GoogleApiClient;)Lcom/google/android/gms/common/api/PendingResult;");
+			return global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.IPendingResult> (JNIEnv.CallObjectMethod (Handle, id_getFileUploadPreferences_Lcom_google_android_gms_common_api_GoogleApiClient_, new JValue (apiClient)), JniHandleOwnership.TransferLocalRef);
+		}
+
 #pragma warning disable 0169
 		static global::System.Delegate cb_setFileUploadPreferences_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_drive_FileUploadPreferences_;
 #pragma warning restore 0169
@@ -245,6 +252,13 @@ namespace Android.Gms.Drive
 			global::Android.Gms.Drive.IFileUploadPreferences fileUploadPreferences = global::Java.Lang.Object.GetObject<Android.Gms.Drive.IFileUploadPreferences> (native_fileUploadPreferences, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetFileUploadPreferences (apiClient, fileUploadPreferences));
 			return __ret;
+		}
+
+		public global::Android.Gms.Common.Apis.IPendingResult SetFileUploadPreferences (global::Android.Gms.Common.Apis.GoogleApiClient apiClient, global::Android.Gms.Drive.IFileUploadPreferences fileUploadPreferences)
+		{
+			if (id_setFileUploadPreferences_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_drive_FileUploadPreferences_ == IntPtr.Zero)
+				id_setFileUploadPreferences_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_drive_FileUploadPreferences_ = JNIEnv.GetMethodID (class_ref, "setFileUploadPreferences", "(Lcom/google/android/gms/common/api/GoogleApiClient;Lcom/google/android/gms/drive/FileUploadPreferences;)Lcom/google/android/gms/common/api/PendingResult;");
+			return global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.IPendingResult> (JNIEnv.CallObjectMethod (Handle, id_setFileUploadPreferences_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_drive_FileUploadPreferences_, new JValue (apiClient), new JValue (fileUploadPreferences)), JniHandleOwnership.TransferLocalRef);
 		}
 
 	}

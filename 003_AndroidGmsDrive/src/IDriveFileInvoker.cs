@@ -42,6 +42,14 @@ namespace Android.Gms.Drive {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_open_Lcom_google_android_gms_common_api_GoogleApiClient_ILcom_google_android_gms_drive_DriveFile_DownloadProgressListener_;
+		public global::Android.Gms.Common.Apis.IPendingResult Open (global::Android.Gms.Common.Apis.GoogleApiClient apiClient, int mode, global::Android.Gms.Drive.IDriveFileDownloadProgressListener listener)
+		{
+			if (id_open_Lcom_google_android_gms_common_api_GoogleApiClient_ILcom_google_android_gms_drive_DriveFile_DownloadProgressListener_ == IntPtr.Zero)
+				id_open_Lcom_google_android_gms_common_api_GoogleApiClient_ILcom_google_android_gms_drive_DriveFile_DownloadProgressListener_ = JNIEnv.GetMethodID (class_ref, "open", "(Lcom/google/android/gms/common/api/GoogleApiClient;ILcom/google/android/gms/drive/DriveFile$DownloadProgressListener;)Lcom/google/android/gms/common/api/PendingResult;");
+			return global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.IPendingResult> (JNIEnv.CallObjectMethod (Handle, id_open_Lcom_google_android_gms_common_api_GoogleApiClient_ILcom_google_android_gms_drive_DriveFile_DownloadProgressListener_, new JValue (apiClient), new JValue (mode), new JValue (listener)), JniHandleOwnership.TransferLocalRef);
+		}
+
 		static Delegate cb_getDriveId;
 #pragma warning disable 0169
 		static Delegate GetGetDriveIdHandler ()
@@ -101,6 +109,14 @@ namespace Android.Gms.Drive {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_addChangeListener_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_drive_events_ChangeListener_;
+		public global::Android.Gms.Common.Apis.IPendingResult AddChangeListener (global::Android.Gms.Common.Apis.GoogleApiClient apiClient, global::Android.Gms.Drive.Events.IChangeListener listener)
+		{
+			if (id_addChangeListener_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_drive_events_ChangeListener_ == IntPtr.Zero)
+				id_addChangeListener_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_drive_events_ChangeListener_ = JNIEnv.GetMethodID (class_ref, "addChangeListener", "(Lcom/google/android/gms/common/api/GoogleApiClient;Lcom/google/android/gms/drive/events/ChangeListener;)Lcom/google/android/gms/common/api/PendingResult;");
+			return global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.IPendingResult> (JNIEnv.CallObjectMethod (Handle, id_addChangeListener_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_drive_events_ChangeListener_, new JValue (apiClient), new JValue (listener)), JniHandleOwnership.TransferLocalRef);
+		}
+
 		static Delegate cb_addChangeSubscription_Lcom_google_android_gms_common_api_GoogleApiClient_;
 #pragma warning disable 0169
 		static Delegate GetAddChangeSubscription_Lcom_google_android_gms_common_api_GoogleApiClient_Handler ()
@@ -122,6 +138,14 @@ namespace Android.Gms.Drive {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		IntPtr id_addChangeSubscription_Lcom_google_android_gms_common_api_GoogleApiClient_;
+		public global::Android.Gms.Common.Apis.IPendingResult AddChangeSubscription (global::Android.Gms.Common.Apis.GoogleApiClient apiClient)
+		{
+			if (id_addChangeSubscription_Lcom_google_android_gms_common_api_GoogleApiClient_ == IntPtr.Zero)
+				id_addChangeSubscription_Lcom_google_android_gms_common_api_GoogleApiClient_ = JNIEnv.GetMethodID (class_ref, "addChangeSubscription", "(Lcom/google/android/gms/common/api/GoogleApiClient;)Lcom/google/android/gms/common/api/PendingResult;");
+			return global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.IPendingResult> (JNIEnv.CallObjectMethod (Handle, id_addChangeSubscription_Lcom_google_android_gms_common_api_GoogleApiClient_, new JValue (apiClient)), JniHandleOwnership.TransferLocalRef);
+		}
 
 		static Delegate cb_delete_Lcom_google_android_gms_common_api_GoogleApiClient_;
 #pragma warning disable 0169
@@ -145,6 +169,14 @@ namespace Android.Gms.Drive {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_delete_Lcom_google_android_gms_common_api_GoogleApiClient_;
+		public global::Android.Gms.Common.Apis.IPendingResult Delete (global::Android.Gms.Common.Apis.GoogleApiClient apiClient)
+		{
+			if (id_delete_Lcom_google_android_gms_common_api_GoogleApiClient_ == IntPtr.Zero)
+				id_delete_Lcom_google_android_gms_common_api_GoogleApiClient_ = JNIEnv.GetMethodID (class_ref, "delete", "(Lcom/google/android/gms/common/api/GoogleApiClient;)Lcom/google/android/gms/common/api/PendingResult;");
+			return global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.IPendingResult> (JNIEnv.CallObjectMethod (Handle, id_delete_Lcom_google_android_gms_common_api_GoogleApiClient_, new JValue (apiClient)), JniHandleOwnership.TransferLocalRef);
+		}
+
 		static Delegate cb_getMetadata_Lcom_google_android_gms_common_api_GoogleApiClient_;
 #pragma warning disable 0169
 		static Delegate GetGetMetadata_Lcom_google_android_gms_common_api_GoogleApiClient_Handler ()
@@ -163,6 +195,14 @@ namespace Android.Gms.Drive {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_getMetadata_Lcom_google_android_gms_common_api_GoogleApiClient_;
+		public global::Android.Gms.Common.Apis.IPendingResult GetMetadata (global::Android.Gms.Common.Apis.GoogleApiClient apiClient)
+		{
+			if (id_getMetadata_Lcom_google_android_gms_common_api_GoogleApiClient_ == IntPtr.Zero)
+				id_getMetadata_Lcom_google_android_gms_common_api_GoogleApiClient_ = JNIEnv.GetMethodID (class_ref, "getMetadata", "(Lcom/google/android/gms/common/api/GoogleApiClient;)Lcom/google/android/gms/common/api/PendingResult;");
+			return global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.IPendingResult> (JNIEnv.CallObjectMethod (Handle, id_getMetadata_Lcom_google_android_gms_common_api_GoogleApiClient_, new JValue (apiClient)), JniHandleOwnership.TransferLocalRef);
+		}
+
 		static Delegate cb_listParents_Lcom_google_android_gms_common_api_GoogleApiClient_;
 #pragma warning disable 0169
 		static Delegate GetListParents_Lcom_google_android_gms_common_api_GoogleApiClient_Handler ()
@@ -180,6 +220,14 @@ namespace Android.Gms.Drive {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		IntPtr id_listParents_Lcom_google_android_gms_common_api_GoogleApiClient_;
+		public global::Android.Gms.Common.Apis.IPendingResult ListParents (global::Android.Gms.Common.Apis.GoogleApiClient apiClient)
+		{
+			if (id_listParents_Lcom_google_android_gms_common_api_GoogleApiClient_ == IntPtr.Zero)
+				id_listParents_Lcom_google_android_gms_common_api_GoogleApiClient_ = JNIEnv.GetMethodID (class_ref, "listParents", "(Lcom/google/android/gms/common/api/GoogleApiClient;)Lcom/google/android/gms/common/api/PendingResult;");
+			return global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.IPendingResult> (JNIEnv.CallObjectMethod (Handle, id_listParents_Lcom_google_android_gms_common_api_GoogleApiClient_, new JValue (apiClient)), JniHandleOwnership.TransferLocalRef);
+		}
 
 		static Delegate cb_removeChangeListener_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_drive_events_ChangeListener_;
 #pragma warning disable 0169
@@ -205,6 +253,14 @@ namespace Android.Gms.Drive {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_removeChangeListener_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_drive_events_ChangeListener_;
+		public global::Android.Gms.Common.Apis.IPendingResult RemoveChangeListener (global::Android.Gms.Common.Apis.GoogleApiClient apiClient, global::Android.Gms.Drive.Events.IChangeListener listener)
+		{
+			if (id_removeChangeListener_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_drive_events_ChangeListener_ == IntPtr.Zero)
+				id_removeChangeListener_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_drive_events_ChangeListener_ = JNIEnv.GetMethodID (class_ref, "removeChangeListener", "(Lcom/google/android/gms/common/api/GoogleApiClient;Lcom/google/android/gms/drive/events/ChangeListener;)Lcom/google/android/gms/common/api/PendingResult;");
+			return global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.IPendingResult> (JNIEnv.CallObjectMethod (Handle, id_removeChangeListener_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_drive_events_ChangeListener_, new JValue (apiClient), new JValue (listener)), JniHandleOwnership.TransferLocalRef);
+		}
+
 		static Delegate cb_removeChangeSubscription_Lcom_google_android_gms_common_api_GoogleApiClient_;
 #pragma warning disable 0169
 		static Delegate GetRemoveChangeSubscription_Lcom_google_android_gms_common_api_GoogleApiClient_Handler ()
@@ -222,6 +278,14 @@ namespace Android.Gms.Drive {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		IntPtr id_removeChangeSubscription_Lcom_google_android_gms_common_api_GoogleApiClient_;
+		public global::Android.Gms.Common.Apis.IPendingResult RemoveChangeSubscription (global::Android.Gms.Common.Apis.GoogleApiClient apiClient)
+		{
+			if (id_removeChangeSubscription_Lcom_google_android_gms_common_api_GoogleApiClient_ == IntPtr.Zero)
+				id_removeChangeSubscription_Lcom_google_android_gms_common_api_GoogleApiClient_ = JNIEnv.GetMethodID (class_ref, "removeChangeSubscription", "(Lcom/google/android/gms/common/api/GoogleApiClient;)Lcom/google/android/gms/common/api/PendingResult;");
+			return global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.IPendingResult> (JNIEnv.CallObjectMethod (Handle, id_removeChangeSubscription_Lcom_google_android_gms_common_api_GoogleApiClient_, new JValue (apiClient)), JniHandleOwnership.TransferLocalRef);
+		}
 
 		static Delegate cb_setParents_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_util_Set_;
 #pragma warning disable 0169
@@ -244,6 +308,17 @@ namespace Android.Gms.Drive {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_setParents_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_util_Set_;
+		public global::Android.Gms.Common.Apis.IPendingResult SetParents (global::Android.Gms.Common.Apis.GoogleApiClient apiClient, global::System.Collections.Generic.ICollection<global::Android.Gms.Drive.DriveId> parentIds)
+		{
+			if (id_setParents_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_util_Set_ == IntPtr.Zero)
+				id_setParents_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_util_Set_ = JNIEnv.GetMethodID (class_ref, "setParents", "(Lcom/google/android/gms/common/api/GoogleApiClient;Ljava/util/Set;)Lcom/google/android/gms/common/api/PendingResult;");
+			IntPtr native_parentIds = global::Android.Runtime.JavaSet<global::Android.Gms.Drive.DriveId>.ToLocalJniHandle (parentIds);
+			global::Android.Gms.Common.Apis.IPendingResult __ret = global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.IPendingResult> (JNIEnv.CallObjectMethod (Handle, id_setParents_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_util_Set_, new JValue (apiClient), new JValue (native_parentIds)), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.DeleteLocalRef (native_parentIds);
+			return __ret;
+		}
+
 		static Delegate cb_trash_Lcom_google_android_gms_common_api_GoogleApiClient_;
 #pragma warning disable 0169
 		static Delegate GetTrash_Lcom_google_android_gms_common_api_GoogleApiClient_Handler ()
@@ -262,6 +337,14 @@ namespace Android.Gms.Drive {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_trash_Lcom_google_android_gms_common_api_GoogleApiClient_;
+		public global::Android.Gms.Common.Apis.IPendingResult Trash (global::Android.Gms.Common.Apis.GoogleApiClient apiClient)
+		{
+			if (id_trash_Lcom_google_android_gms_common_api_GoogleApiClient_ == IntPtr.Zero)
+				id_trash_Lcom_google_android_gms_common_api_GoogleApiClient_ = JNIEnv.GetMethodID (class_ref, "trash", "(Lcom/google/android/gms/common/api/GoogleApiClient;)Lcom/google/android/gms/common/api/PendingResult;");
+			return global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.IPendingResult> (JNIEnv.CallObjectMethod (Handle, id_trash_Lcom_google_android_gms_common_api_GoogleApiClient_, new JValue (apiClient)), JniHandleOwnership.TransferLocalRef);
+		}
+
 		static Delegate cb_untrash_Lcom_google_android_gms_common_api_GoogleApiClient_;
 #pragma warning disable 0169
 		static Delegate GetUntrash_Lcom_google_android_gms_common_api_GoogleApiClient_Handler ()
@@ -279,6 +362,14 @@ namespace Android.Gms.Drive {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		IntPtr id_untrash_Lcom_google_android_gms_common_api_GoogleApiClient_;
+		public global::Android.Gms.Common.Apis.IPendingResult Untrash (global::Android.Gms.Common.Apis.GoogleApiClient apiClient)
+		{
+			if (id_untrash_Lcom_google_android_gms_common_api_GoogleApiClient_ == IntPtr.Zero)
+				id_untrash_Lcom_google_android_gms_common_api_GoogleApiClient_ = JNIEnv.GetMethodID (class_ref, "untrash", "(Lcom/google/android/gms/common/api/GoogleApiClient;)Lcom/google/android/gms/common/api/PendingResult;");
+			return global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.IPendingResult> (JNIEnv.CallObjectMethod (Handle, id_untrash_Lcom_google_android_gms_common_api_GoogleApiClient_, new JValue (apiClient)), JniHandleOwnership.TransferLocalRef);
+		}
 
 		static Delegate cb_updateMetadata_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_drive_MetadataChangeSet_;
 #pragma warning disable 0169
@@ -302,6 +393,14 @@ namespace Android.Gms.Drive {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		IntPtr id_updateMetadata_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_drive_MetadataChangeSet_;
+		public global::Android.Gms.Common.Apis.IPendingResult UpdateMetadata (global::Android.Gms.Common.Apis.GoogleApiClient apiClient, global::Android.Gms.Drive.MetadataChangeSet changeSet)
+		{
+			if (id_updateMetadata_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_drive_MetadataChangeSet_ == IntPtr.Zero)
+				id_updateMetadata_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_drive_MetadataChangeSet_ = JNIEnv.GetMethodID (class_ref, "updateMetadata", "(Lcom/google/android/gms/common/api/GoogleApiClient;Lcom/google/android/gms/drive/MetadataChangeSet;)Lcom/google/android/gms/common/api/PendingResult;");
+			return global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.IPendingResult> (JNIEnv.CallObjectMethod (Handle, id_updateMetadata_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_drive_MetadataChangeSet_, new JValue (apiClient), new JValue (changeSet)), JniHandleOwnership.TransferLocalRef);
+		}
 
 		/// <summary>
 		/// Reference to the DriveFile interface class, looked up once when the type is initialised.

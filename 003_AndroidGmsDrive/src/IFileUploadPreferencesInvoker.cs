@@ -113,6 +113,11 @@ namespace Android.Gms.Drive {
 					id_getBatteryUsagePreference = JNIEnv.GetMethodID (class_ref, "getBatteryUsagePreference", "()I");
 				return JNIEnv.CallIntMethod (Handle, id_getBatteryUsagePreference);
 			}
+			set {
+				if (id_setBatteryUsagePreference_I == IntPtr.Zero)
+					id_setBatteryUsagePreference_I = JNIEnv.GetMethodID (class_ref, "setBatteryUsagePreference", "(I)V");
+				JNIEnv.CallVoidMethod (Handle, id_setBatteryUsagePreference_I, new JValue (value));
+			}
 		}
 
 		static Delegate cb_getNetworkTypePreference;
@@ -154,6 +159,11 @@ namespace Android.Gms.Drive {
 				if (id_getNetworkTypePreference == IntPtr.Zero)
 					id_getNetworkTypePreference = JNIEnv.GetMethodID (class_ref, "getNetworkTypePreference", "()I");
 				return JNIEnv.CallIntMethod (Handle, id_getNetworkTypePreference);
+			}
+			set {
+				if (id_setNetworkTypePreference_I == IntPtr.Zero)
+					id_setNetworkTypePreference_I = JNIEnv.GetMethodID (class_ref, "setNetworkTypePreference", "(I)V");
+				JNIEnv.CallVoidMethod (Handle, id_setNetworkTypePreference_I, new JValue (value));
 			}
 		}
 
@@ -197,6 +207,11 @@ namespace Android.Gms.Drive {
 				if (id_isRoamingAllowed == IntPtr.Zero)
 					id_isRoamingAllowed = JNIEnv.GetMethodID (class_ref, "isRoamingAllowed", "()Z");
 				return JNIEnv.CallBooleanMethod (Handle, id_isRoamingAllowed);
+			}
+			set {
+				if (id_setRoamingAllowed_Z == IntPtr.Zero)
+					id_setRoamingAllowed_Z = JNIEnv.GetMethodID (class_ref, "setRoamingAllowed", "(Z)V");
+				JNIEnv.CallVoidMethod (Handle, id_setRoamingAllowed_Z, new JValue (value));
 			}
 		}
 

@@ -316,6 +316,20 @@ namespace Android.Gms.Drive {
 
 			static IntPtr id_deleteCustomProperty_Lcom_google_android_gms_drive_metadata_CustomPropertyKey_;
 
+			[global::Android.Runtime.RegisterAttribute ("deleteCustomProperty", "(Lcom/google/android/gms/drive/metadata/CustomPropertyKey;)Lcom/google/android/gms/drive/MetadataChangeSet$Builder;", "GetDeleteCustomProperty_Lcom_google_android_gms_drive_metadata_CustomPropertyKey_Handler")]
+			public virtual unsafe global::Android.Gms.Drive.MetadataChangeSet.Builder DeleteCustomProperty (global::Android.Gms.Drive.MetadataTypes.CustomPropertyKey key)
+			{
+				if (id_deleteCustomProperty_Lcom_google_android_gms_drive_metadata_CustomPropertyKey_ == IntPtr.Zero)
+					id_deleteCustomProperty_Lcom_google_android_gms_drive_metadata_CustomPropertyKey_ = JNIEnv.GetMethodID (class_ref, "deleteCustomProperty", "(Lcom/google/android/gms/drive/metadata/CustomPropertyKey;)Lcom/google/android/gms/drive/MetadataChangeSet$Builder;");
+				try {
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Drive.MetadataChangeSet.Builder> (JNIEnv.CallObjectMethod (Handle, id_deleteCustomProperty_Lcom_google_android_gms_drive_metadata_CustomPropertyKey_, new JValue (key)), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Drive.MetadataChangeSet.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "deleteCustomProperty", "(Lcom/google/android/gms/drive/metadata/CustomPropertyKey;)Lcom/google/android/gms/drive/MetadataChangeSet$Builder;"), new JValue (key)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
 			static Delegate cb_setCustomProperty_Lcom_google_android_gms_drive_metadata_CustomPropertyKey_Ljava_lang_String_;
 #pragma warning disable 0169
 			static Delegate GetSetCustomProperty_Lcom_google_android_gms_drive_metadata_CustomPropertyKey_Ljava_lang_String_Handler ()
@@ -341,6 +355,22 @@ namespace Android.Gms.Drive {
 
 			static IntPtr id_setCustomProperty_Lcom_google_android_gms_drive_metadata_CustomPropertyKey_Ljava_lang_String_;
 
+			[global::Android.Runtime.RegisterAttribute ("setCustomProperty", "(Lcom/google/android/gms/drive/metadata/CustomPropertyKey;Ljava/lang/String;)Lcom/google/android/gms/drive/MetadataChangeSet$Builder;", "GetSetCustomProperty_Lcom_google_android_gms_drive_metadata_CustomPropertyKey_Ljava_lang_String_Handler")]
+			public virtual unsafe global::Android.Gms.Drive.MetadataChangeSet.Builder SetCustomProperty (global::Android.Gms.Drive.MetadataTypes.CustomPropertyKey key, string value)
+			{
+				if (id_setCustomProperty_Lcom_google_android_gms_drive_metadata_CustomPropertyKey_Ljava_lang_String_ == IntPtr.Zero)
+					id_setCustomProperty_Lcom_google_android_gms_drive_metadata_CustomPropertyKey_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setCustomProperty", "(Lcom/google/android/gms/drive/metadata/CustomPropertyKey;Ljava/lang/String;)Lcom/google/android/gms/drive/MetadataChangeSet$Builder;");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Drive.MetadataChangeSet.Builder> (JNIEnv.CallObjectMethod (Handle, id_setCustomProperty_Lcom_google_android_gms_drive_metadata_CustomPropertyKey_Ljava_lang_String_, new JValue (key), new JValue (native_value)), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Drive.MetadataChangeSet.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCustomProperty", "(Lcom/google/android/gms/drive/metadata/CustomPropertyKey;Ljava/lang/String;)Lcom/google/android/gms/drive/MetadataChangeSet$Builder;"), new JValue (key), new JValue (native_value)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+
 			static Delegate cb_setDescription_Ljava_lang_String_;
 #pragma warning disable 0169
 			static Delegate GetSetDescription_Ljava_lang_String_Handler ()
@@ -361,6 +391,22 @@ namespace Android.Gms.Drive {
 
 			static IntPtr id_setDescription_Ljava_lang_String_;
 
+			[global::Android.Runtime.RegisterAttribute ("setDescription", "(Ljava/lang/String;)Lcom/google/android/gms/drive/MetadataChangeSet$Builder;", "GetSetDescription_Ljava_lang_String_Handler")]
+			public virtual unsafe global::Android.Gms.Drive.MetadataChangeSet.Builder SetDescription (string description)
+			{
+				if (id_setDescription_Ljava_lang_String_ == IntPtr.Zero)
+					id_setDescription_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setDescription", "(Ljava/lang/String;)Lcom/google/android/gms/drive/MetadataChangeSet$Builder;");
+				IntPtr native_description = JNIEnv.NewString (description);
+				try {
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Drive.MetadataChangeSet.Builder> (JNIEnv.CallObjectMethod (Handle, id_setDescription_Ljava_lang_String_, new JValue (native_description)), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Drive.MetadataChangeSet.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDescription", "(Ljava/lang/String;)Lcom/google/android/gms/drive/MetadataChangeSet$Builder;"), new JValue (native_description)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_description);
+				}
+			}
+
 			static Delegate cb_setIndexableText_Ljava_lang_String_;
 #pragma warning disable 0169
 			static Delegate GetSetIndexableText_Ljava_lang_String_Handler ()
@@ -380,6 +426,22 @@ namespace Android.Gms.Drive {
 #pragma warning restore 0169
 
 			static IntPtr id_setIndexableText_Ljava_lang_String_;
+
+			[global::Android.Runtime.RegisterAttribute ("setIndexableText", "(Ljava/lang/String;)Lcom/google/android/gms/drive/MetadataChangeSet$Builder;", "GetSetIndexableText_Ljava_lang_String_Handler")]
+			public virtual unsafe global::Android.Gms.Drive.MetadataChangeSet.Builder SetIndexableText (string text)
+			{
+				if (id_setIndexableText_Ljava_lang_String_ == IntPtr.Zero)
+					id_setIndexableText_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setIndexableText", "(Ljava/lang/String;)Lcom/google/android/gms/drive/MetadataChangeSet$Builder;");
+				IntPtr native_text = JNIEnv.NewString (text);
+				try {
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Drive.MetadataChangeSet.Builder> (JNIEnv.CallObjectMethod (Handle, id_setIndexableText_Ljava_lang_String_, new JValue (native_text)), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Drive.MetadataChangeSet.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIndexableText", "(Ljava/lang/String;)Lcom/google/android/gms/drive/MetadataChangeSet$Builder;"), new JValue (native_text)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_text);
+				}
+			}
 
 			static Delegate cb_setLastViewedByMeDate_Ljava_util_Date_;
 #pragma warning disable 0169
@@ -404,6 +466,20 @@ namespace Android.Gms.Drive {
 
 			static IntPtr id_setLastViewedByMeDate_Ljava_util_Date_;
 
+			[global::Android.Runtime.RegisterAttribute ("setLastViewedByMeDate", "(Ljava/util/Date;)Lcom/google/android/gms/drive/MetadataChangeSet$Builder;", "GetSetLastViewedByMeDate_Ljava_util_Date_Handler")]
+			public virtual unsafe global::Android.Gms.Drive.MetadataChangeSet.Builder SetLastViewedByMeDate (global::Java.Util.Date date)
+			{
+				if (id_setLastViewedByMeDate_Ljava_util_Date_ == IntPtr.Zero)
+					id_setLastViewedByMeDate_Ljava_util_Date_ = JNIEnv.GetMethodID (class_ref, "setLastViewedByMeDate", "(Ljava/util/Date;)Lcom/google/android/gms/drive/MetadataChangeSet$Builder;");
+				try {
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Drive.MetadataChangeSet.Builder> (JNIEnv.CallObjectMethod (Handle, id_setLastViewedByMeDate_Ljava_util_Date_, new JValue (date)), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Drive.MetadataChangeSet.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLastViewedByMeDate", "(Ljava/util/Date;)Lcom/google/android/gms/drive/MetadataChangeSet$Builder;"), new JValue (date)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
 			static Delegate cb_setMimeType_Ljava_lang_String_;
 #pragma warning disable 0169
 			static Delegate GetSetMimeType_Ljava_lang_String_Handler ()
@@ -423,6 +499,22 @@ namespace Android.Gms.Drive {
 #pragma warning restore 0169
 
 			static IntPtr id_setMimeType_Ljava_lang_String_;
+
+			[global::Android.Runtime.RegisterAttribute ("setMimeType", "(Ljava/lang/String;)Lcom/google/android/gms/drive/MetadataChangeSet$Builder;", "GetSetMimeType_Ljava_lang_String_Handler")]
+			public virtual unsafe global::Android.Gms.Drive.MetadataChangeSet.Builder SetMimeType (string mimeType)
+			{
+				if (id_setMimeType_Ljava_lang_String_ == IntPtr.Zero)
+					id_setMimeType_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMimeType", "(Ljava/lang/String;)Lcom/google/android/gms/drive/MetadataChangeSet$Builder;");
+				IntPtr native_mimeType = JNIEnv.NewString (mimeType);
+				try {
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Drive.MetadataChangeSet.Builder> (JNIEnv.CallObjectMethod (Handle, id_setMimeType_Ljava_lang_String_, new JValue (native_mimeType)), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Drive.MetadataChangeSet.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMimeType", "(Ljava/lang/String;)Lcom/google/android/gms/drive/MetadataChangeSet$Builder;"), new JValue (native_mimeType)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_mimeType);
+				}
+			}
 
 			static Delegate cb_setPinned_Z;
 #pragma warning disable 0169
@@ -447,6 +539,20 @@ namespace Android.Gms.Drive {
 
 			static IntPtr id_setPinned_Z;
 
+			[global::Android.Runtime.RegisterAttribute ("setPinned", "(Z)Lcom/google/android/gms/drive/MetadataChangeSet$Builder;", "GetSetPinned_ZHandler")]
+			public virtual unsafe global::Android.Gms.Drive.MetadataChangeSet.Builder SetPinned (bool pinned)
+			{
+				if (id_setPinned_Z == IntPtr.Zero)
+					id_setPinned_Z = JNIEnv.GetMethodID (class_ref, "setPinned", "(Z)Lcom/google/android/gms/drive/MetadataChangeSet$Builder;");
+				try {
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Drive.MetadataChangeSet.Builder> (JNIEnv.CallObjectMethod (Handle, id_setPinned_Z, new JValue (pinned)), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Drive.MetadataChangeSet.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPinned", "(Z)Lcom/google/android/gms/drive/MetadataChangeSet$Builder;"), new JValue (pinned)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
 			static Delegate cb_setStarred_Z;
 #pragma warning disable 0169
 			static Delegate GetSetStarred_ZHandler ()
@@ -465,6 +571,20 @@ namespace Android.Gms.Drive {
 #pragma warning restore 0169
 
 			static IntPtr id_setStarred_Z;
+
+			[global::Android.Runtime.RegisterAttribute ("setStarred", "(Z)Lcom/google/android/gms/drive/MetadataChangeSet$Builder;", "GetSetStarred_ZHandler")]
+			public virtual unsafe global::Android.Gms.Drive.MetadataChangeSet.Builder SetStarred (bool starred)
+			{
+				if (id_setStarred_Z == IntPtr.Zero)
+					id_setStarred_Z = JNIEnv.GetMethodID (class_ref, "setStarred", "(Z)Lcom/google/android/gms/drive/MetadataChangeSet$Builder;");
+				try {
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Drive.MetadataChangeSet.Builder> (JNIEnv.CallObjectMethod (Handle, id_setStarred_Z, new JValue (starred)), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Drive.MetadataChangeSet.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStarred", "(Z)Lcom/google/android/gms/drive/MetadataChangeSet$Builder;"), new JValue (starred)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
 
 			static Delegate cb_setTitle_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -486,6 +606,22 @@ namespace Android.Gms.Drive {
 
 			static IntPtr id_setTitle_Ljava_lang_String_;
 
+			[global::Android.Runtime.RegisterAttribute ("setTitle", "(Ljava/lang/String;)Lcom/google/android/gms/drive/MetadataChangeSet$Builder;", "GetSetTitle_Ljava_lang_String_Handler")]
+			public virtual unsafe global::Android.Gms.Drive.MetadataChangeSet.Builder SetTitle (string title)
+			{
+				if (id_setTitle_Ljava_lang_String_ == IntPtr.Zero)
+					id_setTitle_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setTitle", "(Ljava/lang/String;)Lcom/google/android/gms/drive/MetadataChangeSet$Builder;");
+				IntPtr native_title = JNIEnv.NewString (title);
+				try {
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Drive.MetadataChangeSet.Builder> (JNIEnv.CallObjectMethod (Handle, id_setTitle_Ljava_lang_String_, new JValue (native_title)), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Drive.MetadataChangeSet.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTitle", "(Ljava/lang/String;)Lcom/google/android/gms/drive/MetadataChangeSet$Builder;"), new JValue (native_title)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_title);
+				}
+			}
+
 			static Delegate cb_setViewed_Z;
 #pragma warning disable 0169
 			static Delegate GetSetViewed_ZHandler ()
@@ -504,6 +640,20 @@ namespace Android.Gms.Drive {
 #pragma warning restore 0169
 
 			static IntPtr id_setViewed_Z;
+
+			[global::Android.Runtime.RegisterAttribute ("setViewed", "(Z)Lcom/google/android/gms/drive/MetadataChangeSet$Builder;", "GetSetViewed_ZHandler")]
+			public virtual unsafe global::Android.Gms.Drive.MetadataChangeSet.Builder SetViewed (bool viewed)
+			{
+				if (id_setViewed_Z == IntPtr.Zero)
+					id_setViewed_Z = JNIEnv.GetMethodID (class_ref, "setViewed", "(Z)Lcom/google/android/gms/drive/MetadataChangeSet$Builder;");
+				try {
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Drive.MetadataChangeSet.Builder> (JNIEnv.CallObjectMethod (Handle, id_setViewed_Z, new JValue (viewed)), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Drive.MetadataChangeSet.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setViewed", "(Z)Lcom/google/android/gms/drive/MetadataChangeSet$Builder;"), new JValue (viewed)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
 		}
 	}
 }

@@ -20,6 +20,41 @@ namespace Android.Gms.Drive {
 		{
 		}
 
+		[Register (".ctor", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;ZLjava/lang/String;)V", "")]
+		public UserMetadata (string permissionId, string displayName, string pictureUrl, bool isAuthenticatedUser, string emailAddress) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_permissionId = JNIEnv.NewString (permissionId);
+			IntPtr native_displayName = JNIEnv.NewString (displayName);
+			IntPtr native_pictureUrl = JNIEnv.NewString (pictureUrl);
+			IntPtr native_emailAddress = JNIEnv.NewString (emailAddress);
+			try {
+				JValue [] __args = new JValue [5];
+				__args [0] = new JValue (native_permissionId);
+				__args [1] = new JValue (native_displayName);
+				__args [2] = new JValue (native_pictureUrl);
+				__args [3] = new JValue (isAuthenticatedUser);
+				__args [4] = new JValue (native_emailAddress);
+				if (GetType () != typeof (UserMetadata)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;ZLjava/lang/String;)V", __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;ZLjava/lang/String;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ZLjava_lang_String_ == IntPtr.Zero)
+					id_ctor_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ZLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;ZLjava/lang/String;)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ZLjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ZLjava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_permissionId);
+				JNIEnv.DeleteLocalRef (native_displayName);
+				JNIEnv.DeleteLocalRef (native_pictureUrl);
+				JNIEnv.DeleteLocalRef (native_emailAddress);
+			}
+		}
+
 		[Register ("CREATOR")]
 		public static Android.OS.IParcelableCreator Creator {
 			get {
@@ -93,6 +128,17 @@ namespace Android.Gms.Drive {
 			// The int from Java is reinterpreted as flags as-is, including any undefined bits.
 			Android.OS.ParcelableWriteFlags flags = (Android.OS.ParcelableWriteFlags) native_flags;
 			__this.WriteToParcel (dest, flags);
+		}
+
+		[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler")]
+		public virtual void WriteToParcel (Android.OS.Parcel dest, [GeneratedEnum] Android.OS.ParcelableWriteFlags flags)
+		{
+			if (id_writeToParcel_Landroid_os_Parcel_I == IntPtr.Zero)
+				id_writeToParcel_Landroid_os_Parcel_I = JNIEnv.GetMethodID (class_ref, "writeToParcel", "(Landroid/os/Parcel;I)V");
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_writeToParcel_Landroid_os_Parcel_I, new JValue (dest), new JValue ((int) flags));
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "writeToParcel", "(Landroid/os/Parcel;I)V"), new JValue (dest), new JValue ((int) flags));
 		}
 	}
 }

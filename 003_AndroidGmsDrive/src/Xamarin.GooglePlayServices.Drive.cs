@@ -111,6 +111,16 @@ namespace Android.Gms.Drive {
 		}
 #pragma warning restore 0169
 
+		public global::Android.Gms.Common.Apis.IPendingResult CancelPendingActions (global::Android.Gms.Common.Apis.GoogleApiClient apiClient, global::System.Collections.Generic.IList<string> trackingTags)
+		{
+			if (id_cancelPendingActions_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_util_List_ == IntPtr.Zero)
+				id_cancelPendingActions_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "cancelPendingActions", "(Lcom/google/android/gms/common/api/GoogleApiClient;Ljava/util/List;)Lcom/google/android/gms/common/api/PendingResult;");
+			IntPtr native_trackingTags = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (trackingTags);
+			global::Android.Gms.Common.Apis.IPendingResult __ret = global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.IPendingResult> (JNIEnv.CallObjectMethod (Handle, id_cancelPendingActions_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_util_List_, new JValue (apiClient), new JValue (native_trackingTags)), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.DeleteLocalRef (native_trackingTags);
+			return __ret;
+		}
+
 		IntPtr id_fetchDriveId_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_;
 		static Delegate cb_fetchDriveId_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -133,6 +143,16 @@ namespace Android.Gms.Drive {
 		}
 #pragma warning restore 0169
 
+		public global::Android.Gms.Common.Apis.IPendingResult FetchDriveId (global::Android.Gms.Common.Apis.GoogleApiClient apiClient, string resourceId)
+		{
+			if (id_fetchDriveId_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_ == IntPtr.Zero)
+				id_fetchDriveId_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "fetchDriveId", "(Lcom/google/android/gms/common/api/GoogleApiClient;Ljava/lang/String;)Lcom/google/android/gms/common/api/PendingResult;");
+			IntPtr native_resourceId = JNIEnv.NewString (resourceId);
+			global::Android.Gms.Common.Apis.IPendingResult __ret = global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.IPendingResult> (JNIEnv.CallObjectMethod (Handle, id_fetchDriveId_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_, new JValue (apiClient), new JValue (native_resourceId)), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.DeleteLocalRef (native_resourceId);
+			return __ret;
+		}
+
 		IntPtr id_getAppFolder_Lcom_google_android_gms_common_api_GoogleApiClient_;
 		static Delegate cb_getAppFolder_Lcom_google_android_gms_common_api_GoogleApiClient_;
 #pragma warning disable 0169
@@ -151,6 +171,13 @@ namespace Android.Gms.Drive {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		public global::Android.Gms.Drive.IDriveFolder GetAppFolder (global::Android.Gms.Common.Apis.GoogleApiClient apiClient)
+		{
+			if (id_getAppFolder_Lcom_google_android_gms_common_api_GoogleApiClient_ == IntPtr.Zero)
+				id_getAppFolder_Lcom_google_android_gms_common_api_GoogleApiClient_ = JNIEnv.GetMethodID (class_ref, "getAppFolder", "(Lcom/google/android/gms/common/api/GoogleApiClient;)Lcom/google/android/gms/drive/DriveFolder;");
+			return global::Java.Lang.Object.GetObject<global::Android.Gms.Drive.IDriveFolder> (JNIEnv.CallObjectMethod (Handle, id_getAppFolder_Lcom_google_android_gms_common_api_GoogleApiClient_, new JValue (apiClient)), JniHandleOwnership.TransferLocalRef);
+		}
 
 		IntPtr id_getFile_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_drive_DriveId_;
 		static Delegate cb_getFile_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_drive_DriveId_;
@@ -172,6 +199,13 @@ namespace Android.Gms.Drive {
 		}
 #pragma warning restore 0169
 
+		public global::Android.Gms.Drive.IDriveFile GetFile (global::Android.Gms.Common.Apis.GoogleApiClient apiClient, global::Android.Gms.Drive.DriveId driveId)
+		{
+			if (id_getFile_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_drive_DriveId_ == IntPtr.Zero)
+				id_getFile_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_drive_DriveId_ = JNIEnv.GetMethodID (class_ref, "getFile", "(Lcom/google/android/gms/common/api/GoogleApiClient;Lcom/google/android/gms/drive/DriveId;)Lcom/google/android/gms/drive/DriveFile;");
+			return global::Java.Lang.Object.GetObject<global::Android.Gms.Drive.IDriveFile> (JNIEnv.CallObjectMethod (Handle, id_getFile_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_drive_DriveId_, new JValue (apiClient), new JValue (driveId)), JniHandleOwnership.TransferLocalRef);
+		}
+
 		IntPtr id_getFolder_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_drive_DriveId_;
 		static Delegate cb_getFolder_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_drive_DriveId_;
 #pragma warning disable 0169
@@ -192,6 +226,13 @@ namespace Android.Gms.Drive {
 		}
 #pragma warning restore 0169
 
+		public global::Android.Gms.Drive.IDriveFolder GetFolder (global::Android.Gms.Common.Apis.GoogleApiClient apiClient, global::Android.Gms.Drive.DriveId driveId)
+		{
+			if (id_getFolder_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_drive_DriveId_ == IntPtr.Zero)
+				id_getFolder_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_drive_DriveId_ = JNIEnv.GetMethodID (class_ref, "getFolder", "(Lcom/google/android/gms/common/api/GoogleApiClient;Lcom/google/android/gms/drive/DriveId;)Lcom/google/android/gms/drive/DriveFolder;");
+			return global::Java.Lang.Object.GetObject<global::Android.Gms.Drive.IDriveFolder> (JNIEnv.CallObjectMethod (Handle, id_getFolder_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_drive_DriveId_, new JValue (apiClient), new JValue (driveId)), JniHandleOwnership.TransferLocalRef);
+		}
+
 		IntPtr id_getRootFolder_Lcom_google_android_gms_common_api_GoogleApiClient_;
 		static Delegate cb_getRootFolder_Lcom_google_android_gms_common_api_GoogleApiClient_;
 #pragma warning disable 0169
@@ -210,6 +251,13 @@ namespace Android.Gms.Drive {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		public global::Android.Gms.Drive.IDriveFolder GetRootFolder (global::Android.Gms.Common.Apis.GoogleApiClient apiClient)
+		{
+			if (id_getRootFolder_Lcom_google_android_gms_common_api_GoogleApiClient_ == IntPtr.Zero)
+				id_getRootFolder_Lcom_google_android_gms_common_api_GoogleApiClient_ = JNIEnv.GetMethodID (class_ref, "getRootFolder", "(Lcom/google/android/gms/common/api/GoogleApiClient;)Lcom/google/android/gms/drive/DriveFolder;");
+			return global::Java.Lang.Object.GetObject<global::Android.Gms.Drive.IDriveFolder> (JNIEnv.CallObjectMethod (Handle, id_getRootFolder_Lcom_google_android_gms_common_api_GoogleApiClient_, new JValue (apiClient)), JniHandleOwnership.TransferLocalRef);
+		}
 
 		IntPtr id_isAutobackupEnabled_Lcom_google_android_gms_common_api_GoogleApiClient_;
 		static Delegate cb_isAutobackupEnabled_Lcom_google_android_gms_common_api_GoogleApiClient_;
@@ -233,6 +281,13 @@ namespace Android.Gms.Drive {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		public global::Android.Gms.Common.Apis.IPendingResult IsAutobackupEnabled (global::Android.Gms.Common.Apis.GoogleApiClient apiClient)
+		{
+			if (id_isAutobackupEnabled_Lcom_google_android_gms_common_api_GoogleApiClient_ == IntPtr.Zero)
+				id_isAutobackupEnabled_Lcom_google_android_gms_common_api_GoogleApiClient_ = JNIEnv.GetMethodID (class_ref, "isAutobackupEnabled", "(Lcom/google/android/gms/common/api/GoogleApiClient;)Lcom/google/android/gms/common/api/PendingResult;");
+			return global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.IPendingResult> (JNIEnv.CallObjectMethod (Handle, id_isAutobackupEnabled_Lcom_google_android_gms_common_api_GoogleApiClient_, new JValue (apiClient)), JniHandleOwnership.TransferLocalRef);
+		}
 
 		IntPtr id_newCreateFileActivityBuilder;
 		static Delegate cb_newCreateFileActivityBuilder;
@@ -289,6 +344,13 @@ namespace Android.Gms.Drive {
 		}
 #pragma warning restore 0169
 
+		public global::Android.Gms.Common.Apis.IPendingResult NewDriveContents (global::Android.Gms.Common.Apis.GoogleApiClient apiClient)
+		{
+			if (id_newDriveContents_Lcom_google_android_gms_common_api_GoogleApiClient_ == IntPtr.Zero)
+				id_newDriveContents_Lcom_google_android_gms_common_api_GoogleApiClient_ = JNIEnv.GetMethodID (class_ref, "newDriveContents", "(Lcom/google/android/gms/common/api/GoogleApiClient;)Lcom/google/android/gms/common/api/PendingResult;");
+			return global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.IPendingResult> (JNIEnv.CallObjectMethod (Handle, id_newDriveContents_Lcom_google_android_gms_common_api_GoogleApiClient_, new JValue (apiClient)), JniHandleOwnership.TransferLocalRef);
+		}
+
 		IntPtr id_newOpenFileActivityBuilder;
 		static Delegate cb_newOpenFileActivityBuilder;
 #pragma warning disable 0169
@@ -339,6 +401,13 @@ namespace Android.Gms.Drive {
 		}
 #pragma warning restore 0169
 
+		public global::Android.Gms.Common.Apis.IPendingResult Query (global::Android.Gms.Common.Apis.GoogleApiClient apiClient, global::Android.Gms.Drive.Query.QueryClass query)
+		{
+			if (id_query_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_drive_query_Query_ == IntPtr.Zero)
+				id_query_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_drive_query_Query_ = JNIEnv.GetMethodID (class_ref, "query", "(Lcom/google/android/gms/common/api/GoogleApiClient;Lcom/google/android/gms/drive/query/Query;)Lcom/google/android/gms/common/api/PendingResult;");
+			return global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.IPendingResult> (JNIEnv.CallObjectMethod (Handle, id_query_Lcom_google_android_gms_common_api_GoogleApiClient_Lcom_google_android_gms_drive_query_Query_, new JValue (apiClient), new JValue (query)), JniHandleOwnership.TransferLocalRef);
+		}
+
 		IntPtr id_requestSync_Lcom_google_android_gms_common_api_GoogleApiClient_;
 		static Delegate cb_requestSync_Lcom_google_android_gms_common_api_GoogleApiClient_;
 #pragma warning disable 0169
@@ -359,6 +428,13 @@ namespace Android.Gms.Drive {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		public global::Android.Gms.Common.Apis.IPendingResult RequestSync (global::Android.Gms.Common.Apis.GoogleApiClient apiClient)
+		{
+			if (id_requestSync_Lcom_google_android_gms_common_api_GoogleApiClient_ == IntPtr.Zero)
+				id_requestSync_Lcom_google_android_gms_common_api_GoogleApiClient_ = JNIEnv.GetMethodID (class_ref, "requestSync", "(Lcom/google/android/gms/common/api/GoogleApiClient;)Lcom/google/android/gms/common/api/PendingResult;");
+			return global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.IPendingResult> (JNIEnv.CallObjectMethod (Handle, id_requestSync_Lcom_google_android_gms_common_api_GoogleApiClient_, new JValue (apiClient)), JniHandleOwnership.TransferLocalRef);
+		}
 		/// <summary>
 		/// Looked up once, when the type's static fields are first initialized. Validate depends on
 		/// it before any instance can be built, so its position at the end of the class does not

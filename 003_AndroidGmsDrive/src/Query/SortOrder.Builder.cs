@@ -83,6 +83,16 @@ namespace Android.Gms.Drive.Query {
 				return __ret;
 			}
 
+			[Register ("addSortAscending", "(Lcom/google/android/gms/drive/metadata/SortableMetadataField;)Lcom/google/android/gms/drive/query/SortOrder$Builder;", "GetAddSortAscending_Lcom_google_android_gms_drive_metadata_SortableMetadataField_Handler")]
+			public virtual SortOrder.Builder AddSortAscending (Android.Gms.Drive.MetadataTypes.ISortableMetadataField sortField)
+			{
+				if (id_addSortAscending_Lcom_google_android_gms_drive_metadata_SortableMetadataField_ == IntPtr.Zero)
+					id_addSortAscending_Lcom_google_android_gms_drive_metadata_SortableMetadataField_ = JNIEnv.GetMethodID (class_ref, "addSortAscending", "(Lcom/google/android/gms/drive/metadata/SortableMetadataField;)Lcom/google/android/gms/drive/query/SortOrder$Builder;");
+				if (GetType () == ThresholdType)
+					return Java.Lang.Object.GetObject<SortOrder.Builder> (JNIEnv.CallObjectMethod (Handle, id_addSortAscending_Lcom_google_android_gms_drive_metadata_SortableMetadataField_, new JValue (sortField)), JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<SortOrder.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addSortAscending", "(Lcom/google/android/gms/drive/metadata/SortableMetadataField;)Lcom/google/android/gms/drive/query/SortOrder$Builder;"), new JValue (sortField)), JniHandleOwnership.TransferLocalRef);
+			}
+
 			static Delegate GetAddSortDescending_Lcom_google_android_gms_drive_metadata_SortableMetadataField_Handler ()
 			{
 				if (cb_addSortDescending_Lcom_google_android_gms_drive_metadata_SortableMetadataField_ == null)
@@ -98,6 +108,16 @@ namespace Android.Gms.Drive.Query {
 				// reference for the Java caller.
 				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.AddSortDescending (sortField));
 				return __ret;
+			}
+
+			[Register ("addSortDescending", "(Lcom/google/android/gms/drive/metadata/SortableMetadataField;)Lcom/google/android/gms/drive/query/SortOrder$Builder;", "GetAddSortDescending_Lcom_google_android_gms_drive_metadata_SortableMetadataField_Handler")]
+			public virtual SortOrder.Builder AddSortDescending (Android.Gms.Drive.MetadataTypes.ISortableMetadataField sortField)
+			{
+				if (id_addSortDescending_Lcom_google_android_gms_drive_metadata_SortableMetadataField_ == IntPtr.Zero)
+					id_addSortDescending_Lcom_google_android_gms_drive_metadata_SortableMetadataField_ = JNIEnv.GetMethodID (class_ref, "addSortDescending", "(Lcom/google/android/gms/drive/metadata/SortableMetadataField;)Lcom/google/android/gms/drive/query/SortOrder$Builder;");
+				if (GetType () == ThresholdType)
+					return Java.Lang.Object.GetObject<SortOrder.Builder> (JNIEnv.CallObjectMethod (Handle, id_addSortDescending_Lcom_google_android_gms_drive_metadata_SortableMetadataField_, new JValue (sortField)), JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<SortOrder.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addSortDescending", "(Lcom/google/android/gms/drive/metadata/SortableMetadataField;)Lcom/google/android/gms/drive/query/SortOrder$Builder;"), new JValue (sortField)), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static Delegate GetBuildHandler ()

@@ -93,5 +93,16 @@ namespace Android.Gms.Drive.Query {
 			Android.OS.ParcelableWriteFlags flags = (Android.OS.ParcelableWriteFlags) native_flags;
 			__this.WriteToParcel (output, flags);
 		}
+
+		[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler")]
+		public virtual void WriteToParcel (Android.OS.Parcel output, [GeneratedEnum] Android.OS.ParcelableWriteFlags flags)
+		{
+			if (id_writeToParcel_Landroid_os_Parcel_I == IntPtr.Zero)
+				id_writeToParcel_Landroid_os_Parcel_I = JNIEnv.GetMethodID (class_ref, "writeToParcel", "(Landroid/os/Parcel;I)V");
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_writeToParcel_Landroid_os_Parcel_I, new JValue (output), new JValue ((int) flags));
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "writeToParcel", "(Landroid/os/Parcel;I)V"), new JValue (output), new JValue ((int) flags));
+		}
 	}
 }

@@ -10,7 +10,7 @@ namespace Com.Dropbox.Core.V2.Auth {
 	/// </summary>
 	/// <java-name>com/dropbox/core/v2/auth/AuthError</java-name>
 	[global::Android.Runtime.Register ("com/dropbox/core/v2/auth/AuthError", DoNotGenerateAcw=true)]
-	public sealed partial class AuthError : global::Java.Lang.Object {
+	public sealed unsafe partial class AuthError : global::Java.Lang.Object {
 		/// <summary>
 		/// Kinds without a payload are exposed as shared Java static instances. The missing-scope
 		/// kind carries a TokenScopeError, so it has no field here and is built with MissingScope

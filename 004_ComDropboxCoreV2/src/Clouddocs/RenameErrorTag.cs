@@ -25,7 +25,7 @@ namespace Com.Dropbox.Core.V2.Clouddocs
 				var __id = _members.StaticFields.GetObjectValue("INVALID_TITLE.Lcom/dropbox/core/v2/clouddocs/RenameErrorTag;");
 				// TransferLocalRef hands the fetched local reference to the wrapper, which
 				// releases it, so nothing leaks per read.
-				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Clouddocs.RenameErrorTag>(__id.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Clouddocs.RenameErrorTag>(__id.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -35,7 +35,7 @@ namespace Com.Dropbox.Core.V2.Clouddocs
 			get
 			{
 				var __id = _members.StaticFields.GetObjectValue("OTHER.Lcom/dropbox/core/v2/clouddocs/RenameErrorTag;");
-				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Clouddocs.RenameErrorTag>(__id.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Clouddocs.RenameErrorTag>(__id.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 

@@ -24,7 +24,7 @@ namespace Com.Dropbox.Core.V2.Clouddocs
 				// A ready-made union holding the OTHER variant, read from a Java static field on
 				// every access.
 				var __id = _members.StaticFields.GetObjectValue("OTHER.Lcom/dropbox/core/v2/clouddocs/RenameErrorTagUnion;");
-				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Clouddocs.RenameErrorTagUnion>(__id.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Clouddocs.RenameErrorTagUnion>(__id.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -267,7 +267,7 @@ namespace Com.Dropbox.Core.V2.Clouddocs
 					// Each read fetches the Java static field again and hands its local reference
 					// to the wrapper.
 					var __id = _members.StaticFields.GetObjectValue("GENERIC_ERROR.Lcom/dropbox/core/v2/clouddocs/RenameErrorTagUnion$Tag;");
-					return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Clouddocs.RenameErrorTagUnion.Tag>(__id.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Clouddocs.RenameErrorTagUnion.Tag>(__id.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 
@@ -277,7 +277,7 @@ namespace Com.Dropbox.Core.V2.Clouddocs
 				get
 				{
 					var __id = _members.StaticFields.GetObjectValue("LOCKING_ERROR.Lcom/dropbox/core/v2/clouddocs/RenameErrorTagUnion$Tag;");
-					return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Clouddocs.RenameErrorTagUnion.Tag>(__id.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Clouddocs.RenameErrorTagUnion.Tag>(__id.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 
@@ -287,7 +287,7 @@ namespace Com.Dropbox.Core.V2.Clouddocs
 				get
 				{
 					var __id = _members.StaticFields.GetObjectValue("OTHER.Lcom/dropbox/core/v2/clouddocs/RenameErrorTagUnion$Tag;");
-					return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Clouddocs.RenameErrorTagUnion.Tag>(__id.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Clouddocs.RenameErrorTagUnion.Tag>(__id.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 
@@ -297,7 +297,7 @@ namespace Com.Dropbox.Core.V2.Clouddocs
 				get
 				{
 					var __id = _members.StaticFields.GetObjectValue("RENAME_ERROR.Lcom/dropbox/core/v2/clouddocs/RenameErrorTagUnion$Tag;");
-					return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Clouddocs.RenameErrorTagUnion.Tag>(__id.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Clouddocs.RenameErrorTagUnion.Tag>(__id.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 

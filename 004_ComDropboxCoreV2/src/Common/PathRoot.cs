@@ -14,7 +14,7 @@ namespace Com.Dropbox.Core.V2.Common;
 /// static fields and factories below, since the handle constructor is internal.
 /// </summary>
 [global::Android.Runtime.RegisterAttribute("com/dropbox/core/v2/common/PathRoot", DoNotGenerateAcw = true)]
-public sealed class PathRoot : global::Java.Lang.Object {
+public sealed unsafe class PathRoot : global::Java.Lang.Object {
 	
 	
 	/// <summary>

@@ -15,7 +15,7 @@ namespace Com.Dropbox.Core.V2.Common
 	/// constants. The invalid-root case holds a RootInfo, so it is made with InvalidRoot.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute("com/dropbox/core/v2/common/PathRootError", DoNotGenerateAcw = true)]
-	public sealed class PathRootError : global::Java.Lang.Object
+	public sealed unsafe class PathRootError : global::Java.Lang.Object
 	{
 
 

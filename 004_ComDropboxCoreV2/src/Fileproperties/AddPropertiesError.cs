@@ -15,7 +15,7 @@ namespace Com.Dropbox.Core.V2.Fileproperties
 	/// Java class wrapper for <c>com.dropbox.core.v2.fileproperties.AddPropertiesError</c>.
 	/// </remarks>
 	[global::Android.Runtime.Register(@"com/dropbox/core/v2/fileproperties/AddPropertiesError", DoNotGenerateAcw = true)]
-	public sealed class AddPropertiesError : global::Java.Lang.Object
+	public sealed unsafe class AddPropertiesError : global::Java.Lang.Object
 	{
 		/// <summary><c>static</c> field <c>DOES_NOT_FIT_TEMPLATE</c> of class <c>AddPropertiesError</c>.</summary>
 		/// <java-name>

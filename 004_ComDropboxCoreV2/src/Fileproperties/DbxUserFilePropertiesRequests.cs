@@ -56,7 +56,7 @@ namespace Com.Dropbox.Core.V2.Fileproperties {
 		protected DbxUserFilePropertiesRequests (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.dropbox.core.v2.fileproperties']/class[@name='DbxUserFilePropertiesRequests']/constructor[@name='DbxUserFilePropertiesRequests' and count(parameter)=1 and parameter[1][@type='com.dropbox.core.v2.DbxRawClientV2']]"
-		[Android.Runtime.Register (".ctor", "(Lcom/dropbox/core/v2/DbxRawClientV2;)V", "")]
+		[global::Android.Runtime.Register (".ctor", "(Lcom/dropbox/core/v2/DbxRawClientV2;)V", "")]
 		public unsafe DbxUserFilePropertiesRequests (global::Com.Dropbox.Core.V2.DbxRawClientV2? client) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// When a Java peer is already attached to this object by the time the base constructor

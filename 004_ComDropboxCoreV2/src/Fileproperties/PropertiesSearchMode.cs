@@ -6,7 +6,7 @@ namespace Com.Dropbox.Core.V2.Fileproperties {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dropbox.core.v2.fileproperties']/class[@name='PropertiesSearchMode']"
 	[global::Android.Runtime.Register ("com/dropbox/core/v2/fileproperties/PropertiesSearchMode", DoNotGenerateAcw=true)]
-	public sealed partial class PropertiesSearchMode : global::Java.Lang.Object {
+	public sealed unsafe partial class PropertiesSearchMode : global::Java.Lang.Object {
 		[Register ("OTHER")]
 		public static global::Com.Dropbox.Core.V2.Fileproperties.PropertiesSearchMode Other {
 			// Reads the Java static field on every access instead of caching a wrapper; the local

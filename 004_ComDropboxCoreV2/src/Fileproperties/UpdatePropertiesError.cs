@@ -8,7 +8,7 @@ using Binding = Com.Dropbox.Core.V2.Fileproperties;
 namespace Com.Dropbox.Core.V2.Fileproperties {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dropbox.core.v2.fileproperties']/class[@name='UpdatePropertiesError']"
 	[global::Android.Runtime.Register ("com/dropbox/core/v2/fileproperties/UpdatePropertiesError", DoNotGenerateAcw=true)]
-	public sealed partial class UpdatePropertiesError : global::Java.Lang.Object {
+	public sealed unsafe partial class UpdatePropertiesError : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dropbox.core.v2.fileproperties']/class[@name='UpdatePropertiesError']/field[@name='DOES_NOT_FIT_TEMPLATE']"
 		[Register ("DOES_NOT_FIT_TEMPLATE")]
 		public static global::Com.Dropbox.Core.V2.Fileproperties.UpdatePropertiesError DoesNotFitTemplate {

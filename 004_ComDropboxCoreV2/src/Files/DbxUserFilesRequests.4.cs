@@ -37,7 +37,7 @@ public partial class DbxUserFilesRequests : global::Java.Lang.Object
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.DbxUserFilesRequests> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The null-forgiving operator only silences the compiler. A null Java string still
 			// arrives here as null and is passed on unchanged.
-			string? path = Android.Runtime.JNIEnv.GetString (native_path, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			string? path = global::Android.Runtime.JNIEnv.GetString (native_path, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			// Wraps the Java list without taking ownership of its reference. The wrapper reads
 			// through to the Java list and is not a managed copy of it.
 			global::System.Collections.Generic.IList<global::Com.Dropbox.Core.V2.Fileproperties.PropertyGroup>? propertyGroups = global::Android.Runtime.JavaList<global::Com.Dropbox.Core.V2.Fileproperties.PropertyGroup>.FromJniHandle (native_propertyGroups, JniHandleOwnership.DoNotTransfer)!;
@@ -95,7 +95,7 @@ public partial class DbxUserFilesRequests : global::Java.Lang.Object
 		static void n_PropertiesRemove_Ljava_lang_String_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_path, IntPtr native_propertyTemplateIds)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.DbxUserFilesRequests> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? path = Android.Runtime.JNIEnv.GetString (native_path, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			string? path = global::Android.Runtime.JNIEnv.GetString (native_path, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			// The list is typed as JavaList<string>, so its elements are read as Java strings and
 			// not as property objects.
 			global::System.Collections.Generic.IList<string>? propertyTemplateIds = global::Android.Runtime.JavaList<string>.FromJniHandle (native_propertyTemplateIds, JniHandleOwnership.DoNotTransfer)!;
@@ -137,7 +137,7 @@ public partial class DbxUserFilesRequests : global::Java.Lang.Object
 		static IntPtr n_PropertiesTemplateGet_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_templateId)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.DbxUserFilesRequests> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? templateId = Android.Runtime.JNIEnv.GetString (native_templateId, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			string? templateId = global::Android.Runtime.JNIEnv.GetString (native_templateId, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			// The new local reference returned here becomes the Java caller's to manage after this
 			// method returns.
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PropertiesTemplateGet (templateId));
@@ -209,7 +209,7 @@ public partial class DbxUserFilesRequests : global::Java.Lang.Object
 		static void n_PropertiesUpdate_Ljava_lang_String_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_path, IntPtr native_updatePropertyGroups)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.DbxUserFilesRequests> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? path = Android.Runtime.JNIEnv.GetString (native_path, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			string? path = global::Android.Runtime.JNIEnv.GetString (native_path, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			global::System.Collections.Generic.IList<global::Com.Dropbox.Core.V2.Fileproperties.PropertyGroupUpdate>? updatePropertyGroups = global::Android.Runtime.JavaList<global::Com.Dropbox.Core.V2.Fileproperties.PropertyGroupUpdate>.FromJniHandle (native_updatePropertyGroups, JniHandleOwnership.DoNotTransfer)!;
 			// The list argument wraps Java's own reference with DoNotTransfer, so an override must
 			// not dispose it or keep it past this call.
@@ -251,10 +251,10 @@ public partial class DbxUserFilesRequests : global::Java.Lang.Object
 		static IntPtr n_Restore_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_path, IntPtr native_rev)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.DbxUserFilesRequests> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? path = Android.Runtime.JNIEnv.GetString (native_path, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			string? path = global::Android.Runtime.JNIEnv.GetString (native_path, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			// Each string argument is converted on its own. A null revision arrives as null just
 			// like a null path.
-			string? rev = Android.Runtime.JNIEnv.GetString (native_rev, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			string? rev = global::Android.Runtime.JNIEnv.GetString (native_rev, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Restore (path, rev));
 			return __ret;
 		}
@@ -295,8 +295,8 @@ public partial class DbxUserFilesRequests : global::Java.Lang.Object
 		static IntPtr n_SaveUrl_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_path, IntPtr native_url)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.DbxUserFilesRequests> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? path = Android.Runtime.JNIEnv.GetString (native_path, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			string? url = Android.Runtime.JNIEnv.GetString (native_url, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			string? path = global::Android.Runtime.JNIEnv.GetString (native_path, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			string? url = global::Android.Runtime.JNIEnv.GetString (native_url, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SaveUrl (path, url));
 			return __ret;
 		}
@@ -332,7 +332,7 @@ public partial class DbxUserFilesRequests : global::Java.Lang.Object
 		static IntPtr n_SaveUrlCheckJobStatus_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_asyncJobId)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.DbxUserFilesRequests> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? asyncJobId = Android.Runtime.JNIEnv.GetString (native_asyncJobId, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			string? asyncJobId = global::Android.Runtime.JNIEnv.GetString (native_asyncJobId, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SaveUrlCheckJobStatus (asyncJobId));
 			return __ret;
 		}
@@ -370,8 +370,8 @@ public partial class DbxUserFilesRequests : global::Java.Lang.Object
 		static IntPtr n_Search_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_path, IntPtr native_query)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.DbxUserFilesRequests> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? path = Android.Runtime.JNIEnv.GetString (native_path, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			string? query = Android.Runtime.JNIEnv.GetString (native_query, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			string? path = global::Android.Runtime.JNIEnv.GetString (native_path, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			string? query = global::Android.Runtime.JNIEnv.GetString (native_query, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Search (path, query));
 			return __ret;
 		}
@@ -416,8 +416,8 @@ public partial class DbxUserFilesRequests : global::Java.Lang.Object
 		static IntPtr n_SearchBuilder_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_path, IntPtr native_query)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.DbxUserFilesRequests> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? path = Android.Runtime.JNIEnv.GetString (native_path, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			string? query = Android.Runtime.JNIEnv.GetString (native_query, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			string? path = global::Android.Runtime.JNIEnv.GetString (native_path, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			string? query = global::Android.Runtime.JNIEnv.GetString (native_query, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SearchBuilder (path, query));
 			return __ret;
 		}
@@ -458,7 +458,7 @@ public partial class DbxUserFilesRequests : global::Java.Lang.Object
 		static IntPtr n_SearchContinueV2_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_cursor)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.DbxUserFilesRequests> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? cursor = Android.Runtime.JNIEnv.GetString (native_cursor, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			string? cursor = global::Android.Runtime.JNIEnv.GetString (native_cursor, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SearchContinueV2 (cursor));
 			return __ret;
 		}
@@ -494,7 +494,7 @@ public partial class DbxUserFilesRequests : global::Java.Lang.Object
 		static IntPtr n_SearchV2_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_query)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.DbxUserFilesRequests> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? query = Android.Runtime.JNIEnv.GetString (native_query, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			string? query = global::Android.Runtime.JNIEnv.GetString (native_query, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SearchV2 (query));
 			return __ret;
 		}
@@ -528,7 +528,7 @@ public partial class DbxUserFilesRequests : global::Java.Lang.Object
 		static IntPtr n_SearchV2Builder_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_query)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.DbxUserFilesRequests> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? query = Android.Runtime.JNIEnv.GetString (native_query, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			string? query = global::Android.Runtime.JNIEnv.GetString (native_query, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SearchV2Builder (query));
 			return __ret;
 		}

@@ -5,7 +5,7 @@ namespace Com.Dropbox.Core.V2.Files;
 
 // Metadata.xml XPath class reference: path="/api/package[@name='com.dropbox.core.v2.files']/class[@name='DbxUserGetThumbnailV2Builder']"
 [global::Android.Runtime.RegisterAttribute("com/dropbox/core/v2/files/DbxUserGetThumbnailV2Builder", DoNotGenerateAcw=true)]
-public partial class DbxUserGetThumbnailV2Builder : global::Com.Dropbox.Core.DbxDownloadStyleBuilder {
+public partial class DbxUserGetThumbnailV2Builder : global::Com.Dropbox.Core.V2.DbxDownloadStyleBuilder {
 	/// <summary>
 	/// The class name must match the Java builder exactly, because the With* lookups resolve
 	/// against it.

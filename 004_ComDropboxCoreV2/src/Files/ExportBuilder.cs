@@ -6,7 +6,7 @@ namespace Com.Dropbox.Core.V2.Files
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.dropbox.core.v2.files']/class[@name='ExportBuilder']"
     [global::Android.Runtime.Register("com/dropbox/core/v2/files/ExportBuilder", DoNotGenerateAcw = true)]
-    public class ExportBuilder : global::Com.Dropbox.Core.V2.Files.DbxDownloadStyleBuilder
+    public class ExportBuilder : global::Com.Dropbox.Core.V2.DbxDownloadStyleBuilder
     {
         internal static new nint class_ref {
             get {

@@ -268,7 +268,7 @@ namespace Com.Dropbox.Core.V2.Files {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dropbox.core.v2.files']/class[@name='GetThumbnailBuilder']"
 	[global::Android.Runtime.Register ("com/dropbox/core/v2/files/GetThumbnailBuilder", DoNotGenerateAcw=true)]
-	public class GetThumbnailBuilder : global::Com.Dropbox.Core.V2.Files.DbxDownloadStyleBuilder {
+	public class GetThumbnailBuilder : global::Com.Dropbox.Core.V2.DbxDownloadStyleBuilder {
 		/// <summary>
 		/// Unlike the sealed result type, this builder can be subclassed in managed code. Each
 		/// with-method is therefore virtual and paired with a native callback, so Java can reach a

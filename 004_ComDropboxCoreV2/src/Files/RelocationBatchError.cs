@@ -6,7 +6,7 @@ namespace Com.Dropbox.Core.V2.Files {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dropbox.core.v2.files']/class[@name='RelocationBatchError']"
 	[global::Android.Runtime.Register ("com/dropbox/core/v2/files/RelocationBatchError", DoNotGenerateAcw=true)]
-	public sealed class RelocationBatchError : global::Java.Lang.Object {
+	public sealed unsafe class RelocationBatchError : global::Java.Lang.Object {
 		/// <summary>
 		/// Binds this wrapper to the Java class by its JNI name. Every method and field lookup
 		/// below resolves through this object, so the name must match the Java class exactly.

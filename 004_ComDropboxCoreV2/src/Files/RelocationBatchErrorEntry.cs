@@ -15,7 +15,7 @@ namespace Com.Dropbox.Core.V2.Files
 			// TransferLocalRef hands the local reference from the field read to the wrapper, which
 			// releases it, so the raw handle must not be reused afterwards.
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.RelocationBatchErrorEntry> (_members.StaticFields.GetObjectValue ("INTERNAL_ERROR.Lcom/dropbox/core/v2/files/RelocationBatchErrorEntry;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.RelocationBatchErrorEntry> (_members.StaticFields.GetObjectValue ("INTERNAL_ERROR.Lcom/dropbox/core/v2/files/RelocationBatchErrorEntry;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -23,7 +23,7 @@ namespace Com.Dropbox.Core.V2.Files
 		[Register ("OTHER")]
 		public static global::Com.Dropbox.Core.V2.Files.RelocationBatchErrorEntry Other {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.RelocationBatchErrorEntry> (_members.StaticFields.GetObjectValue ("OTHER.Lcom/dropbox/core/v2/files/RelocationBatchErrorEntry;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.RelocationBatchErrorEntry> (_members.StaticFields.GetObjectValue ("OTHER.Lcom/dropbox/core/v2/files/RelocationBatchErrorEntry;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -31,7 +31,7 @@ namespace Com.Dropbox.Core.V2.Files
 		[Register ("TOO_MANY_WRITE_OPERATIONS")]
 		public static global::Com.Dropbox.Core.V2.Files.RelocationBatchErrorEntry TooManyWriteOperations {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.RelocationBatchErrorEntry> (_members.StaticFields.GetObjectValue ("TOO_MANY_WRITE_OPERATIONS.Lcom/dropbox/core/v2/files/RelocationBatchErrorEntry;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.RelocationBatchErrorEntry> (_members.StaticFields.GetObjectValue ("TOO_MANY_WRITE_OPERATIONS.Lcom/dropbox/core/v2/files/RelocationBatchErrorEntry;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -214,7 +214,7 @@ namespace Com.Dropbox.Core.V2.Files
 			[Register ("INTERNAL_ERROR")]
 			public static global::Com.Dropbox.Core.V2.Files.RelocationBatchErrorEntry.Tag InternalError {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.RelocationBatchErrorEntry.Tag> (_members.StaticFields.GetObjectValue ("INTERNAL_ERROR.Lcom/dropbox/core/v2/files/RelocationBatchErrorEntry$Tag;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.RelocationBatchErrorEntry.Tag> (_members.StaticFields.GetObjectValue ("INTERNAL_ERROR.Lcom/dropbox/core/v2/files/RelocationBatchErrorEntry$Tag;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -222,7 +222,7 @@ namespace Com.Dropbox.Core.V2.Files
 			[Register ("OTHER")]
 			public static global::Com.Dropbox.Core.V2.Files.RelocationBatchErrorEntry.Tag Other {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.RelocationBatchErrorEntry.Tag> (_members.StaticFields.GetObjectValue ("OTHER.Lcom/dropbox/core/v2/files/RelocationBatchErrorEntry$Tag;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.RelocationBatchErrorEntry.Tag> (_members.StaticFields.GetObjectValue ("OTHER.Lcom/dropbox/core/v2/files/RelocationBatchErrorEntry$Tag;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -230,7 +230,7 @@ namespace Com.Dropbox.Core.V2.Files
 			[Register ("RELOCATION_ERROR")]
 			public static global::Com.Dropbox.Core.V2.Files.RelocationBatchErrorEntry.Tag RelocationError {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.RelocationBatchErrorEntry.Tag> (_members.StaticFields.GetObjectValue ("RELOCATION_ERROR.Lcom/dropbox/core/v2/files/RelocationBatchErrorEntry$Tag;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.RelocationBatchErrorEntry.Tag> (_members.StaticFields.GetObjectValue ("RELOCATION_ERROR.Lcom/dropbox/core/v2/files/RelocationBatchErrorEntry$Tag;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -238,7 +238,7 @@ namespace Com.Dropbox.Core.V2.Files
 			[Register ("TOO_MANY_WRITE_OPERATIONS")]
 			public static global::Com.Dropbox.Core.V2.Files.RelocationBatchErrorEntry.Tag TooManyWriteOperations {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.RelocationBatchErrorEntry.Tag> (_members.StaticFields.GetObjectValue ("TOO_MANY_WRITE_OPERATIONS.Lcom/dropbox/core/v2/files/RelocationBatchErrorEntry$Tag;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.RelocationBatchErrorEntry.Tag> (_members.StaticFields.GetObjectValue ("TOO_MANY_WRITE_OPERATIONS.Lcom/dropbox/core/v2/files/RelocationBatchErrorEntry$Tag;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 

@@ -14,7 +14,7 @@ namespace Com.Dropbox.Core.V2.Files
 			get {
 				// IN_PROGRESS carries no payload, so it is a static Java field. Complete and
 				// Failed carry a result or an error and are built by the factories below.
-				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.RelocationBatchJobStatus> (_members.StaticFields.GetObjectValue ("IN_PROGRESS.Lcom/dropbox/core/v2/files/RelocationBatchJobStatus;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.RelocationBatchJobStatus> (_members.StaticFields.GetObjectValue ("IN_PROGRESS.Lcom/dropbox/core/v2/files/RelocationBatchJobStatus;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -203,7 +203,7 @@ namespace Com.Dropbox.Core.V2.Files
 			[Register ("COMPLETE")]
 			public static global::Com.Dropbox.Core.V2.Files.RelocationBatchJobStatus.Tag Complete {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.RelocationBatchJobStatus.Tag> (_members.StaticFields.GetObjectValue ("COMPLETE.Lcom/dropbox/core/v2/files/RelocationBatchJobStatus$Tag;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.RelocationBatchJobStatus.Tag> (_members.StaticFields.GetObjectValue ("COMPLETE.Lcom/dropbox/core/v2/files/RelocationBatchJobStatus$Tag;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -211,7 +211,7 @@ namespace Com.Dropbox.Core.V2.Files
 			[Register ("FAILED")]
 			public static global::Com.Dropbox.Core.V2.Files.RelocationBatchJobStatus.Tag Failed {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.RelocationBatchJobStatus.Tag> (_members.StaticFields.GetObjectValue ("FAILED.Lcom/dropbox/core/v2/files/RelocationBatchJobStatus$Tag;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.RelocationBatchJobStatus.Tag> (_members.StaticFields.GetObjectValue ("FAILED.Lcom/dropbox/core/v2/files/RelocationBatchJobStatus$Tag;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -219,7 +219,7 @@ namespace Com.Dropbox.Core.V2.Files
 			[Register ("IN_PROGRESS")]
 			public static global::Com.Dropbox.Core.V2.Files.RelocationBatchJobStatus.Tag InProgress {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.RelocationBatchJobStatus.Tag> (_members.StaticFields.GetObjectValue ("IN_PROGRESS.Lcom/dropbox/core/v2/files/RelocationBatchJobStatus$Tag;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Files.RelocationBatchJobStatus.Tag> (_members.StaticFields.GetObjectValue ("IN_PROGRESS.Lcom/dropbox/core/v2/files/RelocationBatchJobStatus$Tag;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 

@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Dropbox.Core.V2.Files
 {
@@ -10,7 +11,7 @@ namespace Com.Dropbox.Core.V2.Files
 	/// class is sealed, so it is never subclassed from managed code.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/dropbox/core/v2/files/RelocationBatchLaunch", DoNotGenerateAcw=true)]
-	public sealed class RelocationBatchLaunch : global::Java.Lang.Object
+	public sealed unsafe class RelocationBatchLaunch : global::Java.Lang.Object
 	{
 		[global::Android.Runtime.Register("OTHER")]
 		public static global::Com.Dropbox.Core.V2.Files.RelocationBatchLaunch Other

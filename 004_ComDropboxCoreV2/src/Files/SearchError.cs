@@ -7,7 +7,7 @@ namespace Com.Dropbox.Core.V2.Files;
 /// <summary>
 ///  Error occurred while performing a search.  </summary>
 [global::Android.Runtime.Register ("com/dropbox/core/v2/files/SearchError", DoNotGenerateAcw=true)]
-public sealed partial class SearchError : global::Java.Lang.Object {
+public sealed unsafe partial class SearchError : global::Java.Lang.Object {
 	// Metadata.xml XPath field reference: path="/api/package[@name='com.dropbox.core.v2.files']/class[@name='SearchError']/field[@name='INTERNAL_ERROR']"
 	[global::Android.Runtime.Register ("INTERNAL_ERROR")]
 	public static global::Com.Dropbox.Core.V2.Files.SearchError InternalError {

@@ -1,11 +1,12 @@
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Dropbox.Core.V2.Files {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dropbox.core.v2.files']/class[@name='AlphaGetMetadataBuilder']"
 	[global::Android.Runtime.Register ("com/dropbox/core/v2/files/AlphaGetMetadataBuilder", DoNotGenerateAcw=true)]
-	public partial class AlphaGetMetadataBuilder : global::Java.Lang.Object {
+	public unsafe partial class AlphaGetMetadataBuilder : global::Java.Lang.Object {
 
 		/// <summary>
 		/// Caches the Java class and member IDs for the builder. Every key is the Java method name

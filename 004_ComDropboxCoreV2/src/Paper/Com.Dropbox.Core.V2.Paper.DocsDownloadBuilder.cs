@@ -6,7 +6,7 @@ namespace Com.Dropbox.Core.V2.Paper
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dropbox.core.v2.paper']/class[@name='DocsDownloadBuilder']"
 	[global::Android.Runtime.Register ("com/dropbox/core/v2/paper/DocsDownloadBuilder", DoNotGenerateAcw=true)]
-	public class DocsDownloadBuilder : global::Com.Dropbox.Core.DbxDownloadStyleBuilder {
+	public class DocsDownloadBuilder : global::Com.Dropbox.Core.V2.DbxDownloadStyleBuilder {
 		/// <summary>
 		/// This type adds no members of its own; download behaviour comes from
 		/// DbxDownloadStyleBuilder. It only supplies the Java class used for lookups.

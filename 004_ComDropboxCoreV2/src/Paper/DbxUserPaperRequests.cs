@@ -119,7 +119,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 		{
 			global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// A Java null arrives in the managed override as null.
-			string? docId = Android.Runtime.JNIEnv.GetString (native_docId, JniHandleOwnership.DoNotTransfer);
+			string? docId = global::Android.Runtime.JNIEnv.GetString (native_docId, JniHandleOwnership.DoNotTransfer);
 			__this.DocsArchive (docId);
 		}
 #pragma warning restore 0169
@@ -132,7 +132,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 			// This creates a local reference that has to be released. A thread's local-reference
 			// table is bounded, and repeated calls from managed code outside any Java frame would
 			// otherwise fill it.
-			IntPtr native_docId = Android.Runtime.JNIEnv.NewString (docId);
+			IntPtr native_docId = global::Android.Runtime.JNIEnv.NewString (docId);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_docId);
@@ -144,7 +144,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 			} finally {
 				// Runs on both success and exception, so every path frees the reference created
 				// above.
-				Android.Runtime.JNIEnv.DeleteLocalRef (native_docId);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_docId);
 			}
 		}
 
@@ -168,7 +168,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 			// The wrapper for the Java object the callback was invoked on; the null-forgiving
 			// operator assumes Java never calls an instance method on null.
 			global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? docId = Android.Runtime.JNIEnv.GetString (native_docId, JniHandleOwnership.DoNotTransfer);
+			string? docId = global::Android.Runtime.JNIEnv.GetString (native_docId, JniHandleOwnership.DoNotTransfer);
 			// The managed override gets the wrapper for the Java ExportFormat, or null when Java
 			// passed null.
 			global::Com.Dropbox.Core.V2.Paper.ExportFormat? exportFormat = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.ExportFormat> (native_exportFormat, JniHandleOwnership.DoNotTransfer);
@@ -185,7 +185,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 		{
 			// Only docId needs a new reference. exportFormat already has a handle, so it is passed
 			// as is.
-			IntPtr native_docId = Android.Runtime.JNIEnv.NewString (docId);
+			IntPtr native_docId = global::Android.Runtime.JNIEnv.NewString (docId);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_docId);
@@ -197,7 +197,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 				// reference, so __rm is never deleted here. A Java null result comes back as null.
 				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.DocsDownloadBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				Android.Runtime.JNIEnv.DeleteLocalRef (native_docId);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_docId);
 				// The wrapper must stay reachable until Java has returned, because only its raw
 				// handle was passed.
 				GC.KeepAlive (exportFormat);
@@ -222,7 +222,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 		static IntPtr n_DocsFolderUsersList_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_docId)
 		{
 			global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? docId = Android.Runtime.JNIEnv.GetString (native_docId, JniHandleOwnership.DoNotTransfer);
+			string? docId = global::Android.Runtime.JNIEnv.GetString (native_docId, JniHandleOwnership.DoNotTransfer);
 			global::Com.Dropbox.Core.V2.Paper.ListUsersOnFolderResponse? __ret = __this.DocsFolderUsersList (docId);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
@@ -235,7 +235,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 		{
 			// The Java method receives a new string object, not the managed string; it is released
 			// in the finally block.
-			IntPtr native_docId = Android.Runtime.JNIEnv.NewString (docId);
+			IntPtr native_docId = global::Android.Runtime.JNIEnv.NewString (docId);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_docId);
@@ -243,7 +243,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 				// A Java null result comes back as null rather than as an empty response.
 				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.ListUsersOnFolderResponse> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				Android.Runtime.JNIEnv.DeleteLocalRef (native_docId);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_docId);
 			}
 		}
 
@@ -265,7 +265,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 		static IntPtr n_DocsFolderUsersList_Ljava_lang_String_I (IntPtr jnienv, IntPtr native__this, IntPtr native_docId, int limit)
 		{
 			global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? docId = Android.Runtime.JNIEnv.GetString (native_docId, JniHandleOwnership.DoNotTransfer);
+			string? docId = global::Android.Runtime.JNIEnv.GetString (native_docId, JniHandleOwnership.DoNotTransfer);
 			global::Com.Dropbox.Core.V2.Paper.ListUsersOnFolderResponse? __ret = __this.DocsFolderUsersList (docId, limit);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
@@ -278,7 +278,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 		{
 			// Overload taking limit. It differs from the one-argument form only in the extra int
 			// slot and the signature string.
-			IntPtr native_docId = Android.Runtime.JNIEnv.NewString (docId);
+			IntPtr native_docId = global::Android.Runtime.JNIEnv.NewString (docId);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_docId);
@@ -288,7 +288,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("docsFolderUsersList.(Ljava/lang/String;I)Lcom/dropbox/core/v2/paper/ListUsersOnFolderResponse;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.ListUsersOnFolderResponse> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				Android.Runtime.JNIEnv.DeleteLocalRef (native_docId);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_docId);
 			}
 		}
 
@@ -308,8 +308,8 @@ namespace Com.Dropbox.Core.V2.Paper {
 			// Both strings are converted without taking ownership, because the JNI frame releases
 			// them after the callback returns.
 			global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? docId = Android.Runtime.JNIEnv.GetString (native_docId, JniHandleOwnership.DoNotTransfer);
-			string? cursor = Android.Runtime.JNIEnv.GetString (native_cursor, JniHandleOwnership.DoNotTransfer);
+			string? docId = global::Android.Runtime.JNIEnv.GetString (native_docId, JniHandleOwnership.DoNotTransfer);
+			string? cursor = global::Android.Runtime.JNIEnv.GetString (native_cursor, JniHandleOwnership.DoNotTransfer);
 			global::Com.Dropbox.Core.V2.Paper.ListUsersOnFolderResponse? __ret = __this.DocsFolderUsersListContinue (docId, cursor);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
@@ -322,9 +322,9 @@ namespace Com.Dropbox.Core.V2.Paper {
 		{
 			// Two local references are created here, one per string. Both are released in the
 			// finally block.
-			IntPtr native_docId = Android.Runtime.JNIEnv.NewString (docId);
+			IntPtr native_docId = global::Android.Runtime.JNIEnv.NewString (docId);
 			// cursor is passed through as an opaque string; nothing here parses or checks it.
-			IntPtr native_cursor = Android.Runtime.JNIEnv.NewString (cursor);
+			IntPtr native_cursor = global::Android.Runtime.JNIEnv.NewString (cursor);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_docId);
@@ -332,10 +332,10 @@ namespace Com.Dropbox.Core.V2.Paper {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("docsFolderUsersListContinue.(Ljava/lang/String;Ljava/lang/String;)Lcom/dropbox/core/v2/paper/ListUsersOnFolderResponse;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.ListUsersOnFolderResponse> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				Android.Runtime.JNIEnv.DeleteLocalRef (native_docId);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_docId);
 				// Both deletions run even when the call throws. Their order does not matter
 				// because the two references are independent.
-				Android.Runtime.JNIEnv.DeleteLocalRef (native_cursor);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_cursor);
 			}
 		}
 
@@ -357,7 +357,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 		static IntPtr n_DocsGetFolderInfo_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_docId)
 		{
 			global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? docId = Android.Runtime.JNIEnv.GetString (native_docId, JniHandleOwnership.DoNotTransfer);
+			string? docId = global::Android.Runtime.JNIEnv.GetString (native_docId, JniHandleOwnership.DoNotTransfer);
 			global::Com.Dropbox.Core.V2.Paper.FoldersContainingPaperDoc? __ret = __this.DocsGetFolderInfo (docId);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
@@ -370,14 +370,14 @@ namespace Com.Dropbox.Core.V2.Paper {
 		{
 			// Same pattern as the other single-string calls: one local reference, released in the
 			// finally block.
-			IntPtr native_docId = Android.Runtime.JNIEnv.NewString (docId);
+			IntPtr native_docId = global::Android.Runtime.JNIEnv.NewString (docId);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_docId);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("docsGetFolderInfo.(Ljava/lang/String;)Lcom/dropbox/core/v2/paper/FoldersContainingPaperDoc;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.FoldersContainingPaperDoc> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				Android.Runtime.JNIEnv.DeleteLocalRef (native_docId);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_docId);
 			}
 		}
 
@@ -465,7 +465,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 		{
 			global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// cursor is whatever string Java passed, possibly null. It is forwarded as is.
-			string? cursor = Android.Runtime.JNIEnv.GetString (native_cursor, JniHandleOwnership.DoNotTransfer);
+			string? cursor = global::Android.Runtime.JNIEnv.GetString (native_cursor, JniHandleOwnership.DoNotTransfer);
 			global::Com.Dropbox.Core.V2.Paper.ListPaperDocsResponse? __ret = __this.DocsListContinue (cursor);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
@@ -477,14 +477,14 @@ namespace Com.Dropbox.Core.V2.Paper {
 		public virtual unsafe global::Com.Dropbox.Core.V2.Paper.ListPaperDocsResponse? DocsListContinue (string? cursor)
 		{
 			// cursor is passed through as an opaque string; nothing here checks it.
-			IntPtr native_cursor = Android.Runtime.JNIEnv.NewString (cursor);
+			IntPtr native_cursor = global::Android.Runtime.JNIEnv.NewString (cursor);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_cursor);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("docsListContinue.(Ljava/lang/String;)Lcom/dropbox/core/v2/paper/ListPaperDocsResponse;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.ListPaperDocsResponse> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				Android.Runtime.JNIEnv.DeleteLocalRef (native_cursor);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_cursor);
 			}
 		}
 
@@ -504,7 +504,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 		static void n_DocsPermanentlyDelete_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_docId)
 		{
 			global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? docId = Android.Runtime.JNIEnv.GetString (native_docId, JniHandleOwnership.DoNotTransfer);
+			string? docId = global::Android.Runtime.JNIEnv.GetString (native_docId, JniHandleOwnership.DoNotTransfer);
 			// Any managed exception thrown by the override is returned to Java by the wrapper that
 			// CreateDelegate builds around this method.
 			__this.DocsPermanentlyDelete (docId);
@@ -517,7 +517,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 		public virtual unsafe void DocsPermanentlyDelete (string? docId)
 		{
 			// One local reference for docId, released whether or not the Java call succeeds.
-			IntPtr native_docId = Android.Runtime.JNIEnv.NewString (docId);
+			IntPtr native_docId = global::Android.Runtime.JNIEnv.NewString (docId);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_docId);
@@ -525,7 +525,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 				// cleanup.
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("docsPermanentlyDelete.(Ljava/lang/String;)V", this, __args);
 			} finally {
-				Android.Runtime.JNIEnv.DeleteLocalRef (native_docId);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_docId);
 			}
 		}
 
@@ -543,7 +543,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 		static IntPtr n_DocsSharingPolicyGet_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_docId)
 		{
 			global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? docId = Android.Runtime.JNIEnv.GetString (native_docId, JniHandleOwnership.DoNotTransfer);
+			string? docId = global::Android.Runtime.JNIEnv.GetString (native_docId, JniHandleOwnership.DoNotTransfer);
 			global::Com.Dropbox.Core.V2.Paper.SharingPolicy? __ret = __this.DocsSharingPolicyGet (docId);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
@@ -556,7 +556,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 		{
 			// One local reference for docId, deleted in the finally block after the result has
 			// been wrapped.
-			IntPtr native_docId = Android.Runtime.JNIEnv.NewString (docId);
+			IntPtr native_docId = global::Android.Runtime.JNIEnv.NewString (docId);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_docId);
@@ -565,7 +565,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 				// instance.
 				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.SharingPolicy> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				Android.Runtime.JNIEnv.DeleteLocalRef (native_docId);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_docId);
 			}
 		}
 
@@ -583,7 +583,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 		static void n_DocsSharingPolicySet_Ljava_lang_String_Lcom_dropbox_core_v2_paper_SharingPolicy_ (IntPtr jnienv, IntPtr native__this, IntPtr native_docId, IntPtr native_sharingPolicy)
 		{
 			global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? docId = Android.Runtime.JNIEnv.GetString (native_docId, JniHandleOwnership.DoNotTransfer);
+			string? docId = global::Android.Runtime.JNIEnv.GetString (native_docId, JniHandleOwnership.DoNotTransfer);
 			// sharingPolicy is wrapped without ownership. A Java null reaches the override as
 			// null.
 			global::Com.Dropbox.Core.V2.Paper.SharingPolicy? sharingPolicy = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.SharingPolicy> (native_sharingPolicy, JniHandleOwnership.DoNotTransfer);
@@ -598,7 +598,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 		{
 			// As with exportFormat, only docId gets a new reference. sharingPolicy is passed by
 			// its existing handle and kept alive instead of deleted.
-			IntPtr native_docId = Android.Runtime.JNIEnv.NewString (docId);
+			IntPtr native_docId = global::Android.Runtime.JNIEnv.NewString (docId);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_docId);
@@ -607,7 +607,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 				__args [1] = new JniArgumentValue ((sharingPolicy == null) ? IntPtr.Zero : ((global::Java.Lang.Object) sharingPolicy).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("docsSharingPolicySet.(Ljava/lang/String;Lcom/dropbox/core/v2/paper/SharingPolicy;)V", this, __args);
 			} finally {
-				Android.Runtime.JNIEnv.DeleteLocalRef (native_docId);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_docId);
 				// Keeps the policy wrapper reachable until the void call returns, because only its
 				// raw handle went to Java.
 				GC.KeepAlive (sharingPolicy);
@@ -628,7 +628,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 		static IntPtr n_DocsUsersAdd_Ljava_lang_String_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_docId, IntPtr native_members)
 		{
 			global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? docId = Android.Runtime.JNIEnv.GetString (native_docId, JniHandleOwnership.DoNotTransfer);
+			string? docId = global::Android.Runtime.JNIEnv.GetString (native_docId, JniHandleOwnership.DoNotTransfer);
 			// The incoming Java list is wrapped without taking ownership. The override sees a
 			// managed IList backed by that Java list, or null.
 			global::System.Collections.Generic.IList<global::Com.Dropbox.Core.V2.Paper.AddMember>? members = global::Android.Runtime.JavaList<global::Com.Dropbox.Core.V2.Paper.AddMember>.FromJniHandle (native_members, JniHandleOwnership.DoNotTransfer);
@@ -646,7 +646,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 		{
 			// Two references are set up before the try: the docId string and a Java list handle
 			// for members.
-			IntPtr native_docId = Android.Runtime.JNIEnv.NewString (docId);
+			IntPtr native_docId = global::Android.Runtime.JNIEnv.NewString (docId);
 			// This yields a local reference this method owns, deleted in the finally block
 			// whatever list type members is.
 			IntPtr native_members = global::Android.Runtime.JavaList<global::Com.Dropbox.Core.V2.Paper.AddMember>.ToLocalJniHandle (members);
@@ -661,10 +661,10 @@ namespace Com.Dropbox.Core.V2.Paper {
 				// null yields null.
 				return global::Android.Runtime.JavaList<global::Com.Dropbox.Core.V2.Paper.AddPaperDocUserMemberResult>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				Android.Runtime.JNIEnv.DeleteLocalRef (native_docId);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_docId);
 				// Deletes only this method's local reference to the list, not the elements or the
 				// managed list.
-				Android.Runtime.JNIEnv.DeleteLocalRef (native_members);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_members);
 				// Keeps members reachable until the Java call has finished with the list handle
 				// derived from it.
 				GC.KeepAlive (members);
@@ -685,7 +685,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 		static IntPtr n_DocsUsersAddBuilder_Ljava_lang_String_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_docId, IntPtr native_members)
 		{
 			global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? docId = Android.Runtime.JNIEnv.GetString (native_docId, JniHandleOwnership.DoNotTransfer);
+			string? docId = global::Android.Runtime.JNIEnv.GetString (native_docId, JniHandleOwnership.DoNotTransfer);
 			global::System.Collections.Generic.IList<global::Com.Dropbox.Core.V2.Paper.AddMember>? members = global::Android.Runtime.JavaList<global::Com.Dropbox.Core.V2.Paper.AddMember>.FromJniHandle (native_members, JniHandleOwnership.DoNotTransfer);
 			global::Com.Dropbox.Core.V2.Paper.DocsUsersAddBuilder? __ret = __this.DocsUsersAddBuilder (docId, members);
 			return JNIEnv.ToLocalJniHandle (__ret);
@@ -699,7 +699,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 		{
 			// Same argument handling as DocsUsersAdd, but the result is a builder object instead
 			// of a list.
-			IntPtr native_docId = Android.Runtime.JNIEnv.NewString (docId);
+			IntPtr native_docId = global::Android.Runtime.JNIEnv.NewString (docId);
 			IntPtr native_members = global::Android.Runtime.JavaList<global::Com.Dropbox.Core.V2.Paper.AddMember>.ToLocalJniHandle (members);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
@@ -710,8 +710,8 @@ namespace Com.Dropbox.Core.V2.Paper {
 				// builder.
 				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.DocsUsersAddBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				Android.Runtime.JNIEnv.DeleteLocalRef (native_docId);
-				Android.Runtime.JNIEnv.DeleteLocalRef (native_members);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_docId);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_members);
 				// Same reason as in DocsUsersAdd: the Java list handle came from members, so
 				// members stays reachable until the call returns.
 				GC.KeepAlive (members);
@@ -732,7 +732,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 		static IntPtr n_DocsUsersList_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_docId)
 		{
 			global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? docId = Android.Runtime.JNIEnv.GetString (native_docId, JniHandleOwnership.DoNotTransfer);
+			string? docId = global::Android.Runtime.JNIEnv.GetString (native_docId, JniHandleOwnership.DoNotTransfer);
 			global::Com.Dropbox.Core.V2.Paper.ListUsersOnPaperDocResponse? __ret = __this.DocsUsersList (docId);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
@@ -745,14 +745,14 @@ namespace Com.Dropbox.Core.V2.Paper {
 		{
 			// One local reference for docId, freed in the finally block once the response is
 			// wrapped.
-			IntPtr native_docId = Android.Runtime.JNIEnv.NewString (docId);
+			IntPtr native_docId = global::Android.Runtime.JNIEnv.NewString (docId);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_docId);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("docsUsersList.(Ljava/lang/String;)Lcom/dropbox/core/v2/paper/ListUsersOnPaperDocResponse;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.ListUsersOnPaperDocResponse> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				Android.Runtime.JNIEnv.DeleteLocalRef (native_docId);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_docId);
 			}
 		}
 
@@ -770,7 +770,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 		static IntPtr n_DocsUsersListBuilder_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_docId)
 		{
 			global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? docId = Android.Runtime.JNIEnv.GetString (native_docId, JniHandleOwnership.DoNotTransfer);
+			string? docId = global::Android.Runtime.JNIEnv.GetString (native_docId, JniHandleOwnership.DoNotTransfer);
 			global::Com.Dropbox.Core.V2.Paper.DocsUsersListBuilder? __ret = __this.DocsUsersListBuilder (docId);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
@@ -783,14 +783,14 @@ namespace Com.Dropbox.Core.V2.Paper {
 		{
 			// The builder returned here is a separate Java object. Releasing docId's reference
 			// afterwards does not affect it.
-			IntPtr native_docId = Android.Runtime.JNIEnv.NewString (docId);
+			IntPtr native_docId = global::Android.Runtime.JNIEnv.NewString (docId);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_docId);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("docsUsersListBuilder.(Ljava/lang/String;)Lcom/dropbox/core/v2/paper/DocsUsersListBuilder;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.DocsUsersListBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				Android.Runtime.JNIEnv.DeleteLocalRef (native_docId);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_docId);
 			}
 		}
 
@@ -808,8 +808,8 @@ namespace Com.Dropbox.Core.V2.Paper {
 		static IntPtr n_DocsUsersListContinue_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_docId, IntPtr native_cursor)
 		{
 			global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? docId = Android.Runtime.JNIEnv.GetString (native_docId, JniHandleOwnership.DoNotTransfer);
-			string? cursor = Android.Runtime.JNIEnv.GetString (native_cursor, JniHandleOwnership.DoNotTransfer);
+			string? docId = global::Android.Runtime.JNIEnv.GetString (native_docId, JniHandleOwnership.DoNotTransfer);
+			string? cursor = global::Android.Runtime.JNIEnv.GetString (native_cursor, JniHandleOwnership.DoNotTransfer);
 			global::Com.Dropbox.Core.V2.Paper.ListUsersOnPaperDocResponse? __ret = __this.DocsUsersListContinue (docId, cursor);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
@@ -822,8 +822,8 @@ namespace Com.Dropbox.Core.V2.Paper {
 		{
 			// Same two-string pattern as DocsFolderUsersListContinue, against the
 			// docsUsersListContinue signature.
-			IntPtr native_docId = Android.Runtime.JNIEnv.NewString (docId);
-			IntPtr native_cursor = Android.Runtime.JNIEnv.NewString (cursor);
+			IntPtr native_docId = global::Android.Runtime.JNIEnv.NewString (docId);
+			IntPtr native_cursor = global::Android.Runtime.JNIEnv.NewString (cursor);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_docId);
@@ -833,8 +833,8 @@ namespace Com.Dropbox.Core.V2.Paper {
 				// folder variant, so the two continue methods are not interchangeable.
 				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.ListUsersOnPaperDocResponse> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				Android.Runtime.JNIEnv.DeleteLocalRef (native_docId);
-				Android.Runtime.JNIEnv.DeleteLocalRef (native_cursor);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_docId);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_cursor);
 			}
 		}
 
@@ -853,7 +853,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 		{
 			global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// name is passed to the override as is, null included; no check happens on this side.
-			string? name = Android.Runtime.JNIEnv.GetString (native_name, JniHandleOwnership.DoNotTransfer);
+			string? name = global::Android.Runtime.JNIEnv.GetString (native_name, JniHandleOwnership.DoNotTransfer);
 			global::Com.Dropbox.Core.V2.Paper.PaperFolderCreateResult? __ret = __this.FoldersCreate (name);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
@@ -866,14 +866,14 @@ namespace Com.Dropbox.Core.V2.Paper {
 		{
 			// name may be null or empty; it is forwarded unchecked, so any rule on folder names
 			// lives in the Java method.
-			IntPtr native_name = Android.Runtime.JNIEnv.NewString (name);
+			IntPtr native_name = global::Android.Runtime.JNIEnv.NewString (name);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_name);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("foldersCreate.(Ljava/lang/String;)Lcom/dropbox/core/v2/paper/PaperFolderCreateResult;", this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.PaperFolderCreateResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				Android.Runtime.JNIEnv.DeleteLocalRef (native_name);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_name);
 			}
 		}
 
@@ -891,7 +891,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 		static IntPtr n_FoldersCreateBuilder_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_name)
 		{
 			global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.DbxUserPaperRequests> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? name = Android.Runtime.JNIEnv.GetString (native_name, JniHandleOwnership.DoNotTransfer);
+			string? name = global::Android.Runtime.JNIEnv.GetString (native_name, JniHandleOwnership.DoNotTransfer);
 			global::Com.Dropbox.Core.V2.Paper.FoldersCreateBuilder? __ret = __this.FoldersCreateBuilder (name);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
@@ -904,7 +904,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 		{
 			// Builder variant of FoldersCreate. It takes the same single string and returns a
 			// FoldersCreateBuilder instead of a result.
-			IntPtr native_name = Android.Runtime.JNIEnv.NewString (name);
+			IntPtr native_name = global::Android.Runtime.JNIEnv.NewString (name);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_name);
@@ -913,7 +913,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 				// freed in the finally block.
 				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Paper.FoldersCreateBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				Android.Runtime.JNIEnv.DeleteLocalRef (native_name);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_name);
 			}
 		}
 

@@ -64,7 +64,7 @@ namespace Com.Dropbox.Core.V2.Paper {
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/dropbox/core/v2/paper/ImportFormat", typeof (ImportFormat));
 
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Performance", "CA1822:MarkMembersAsStatic", Justification = "Required to override interface which lacks 'static'.", AllowCodeSuppression=true)]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Performance", "CA1822:MarkMembersAsStatic", Justification = "Required to override interface which lacks 'static'.")]
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {

@@ -1,10 +1,11 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Dropbox.Core.V2.Paper {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dropbox.core.v2.paper']/class[@name='SharingTeamPolicyType']"
 	[global::Android.Runtime.Register ("com/dropbox/core/v2/paper/SharingTeamPolicyType", DoNotGenerateAcw=true)]
-	public sealed partial class SharingTeamPolicyType : global::Java.Lang.Enum {
+	public sealed unsafe partial class SharingTeamPolicyType : global::Java.Lang.Enum {
 
 		/// <summary>
 		/// Caches the Java class and member IDs for this enum. Each name-and-signature key below

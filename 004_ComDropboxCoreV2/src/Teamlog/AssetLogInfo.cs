@@ -7,7 +7,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dropbox.core.v2.teamlog']/class[@name='AssetLogInfo']"
 	[global::Android.Runtime.Register("com/dropbox/core/v2/teamlog/AssetLogInfo", DoNotGenerateAcw=true)]
-	public sealed partial class AssetLogInfo : global::Java.Lang.Object {
+	public sealed unsafe partial class AssetLogInfo : global::Java.Lang.Object {
 		/// <summary>
 		/// Binds this wrapper to the Java class by its JNI name; it must match the Register
 		/// attribute on the class, or member lookups fail at run time.

@@ -11,7 +11,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
     /// never with new.
     /// </summary>
     [global::Android.Runtime.RegisterAttribute("com/dropbox/core/v2/teamlog/ContextLogInfo", DoNotGenerateAcw = true)]
-    public sealed class ContextLogInfo : Java.Lang.Object
+    public sealed unsafe class ContextLogInfo : Java.Lang.Object
     {
         /// <summary>
         /// Each access reads the Java static field again and wraps the result; nothing is cached on
@@ -25,7 +25,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
             {
                 // TransferLocalRef hands the local reference from the field read to the wrapper,
                 // which releases it, so no separate DeleteLocalRef is needed.
-                return Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.ContextLogInfo>(_members.StaticFields.GetObjectValue("ANONYMOUS.Lcom/dropbox/core/v2/teamlog/ContextLogInfo;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.ContextLogInfo>(_members.StaticFields.GetObjectValue("ANONYMOUS.Lcom/dropbox/core/v2/teamlog/ContextLogInfo;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -34,7 +34,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
         {
             get
             {
-                return Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.ContextLogInfo>(_members.StaticFields.GetObjectValue("OTHER.Lcom/dropbox/core/v2/teamlog/ContextLogInfo;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.ContextLogInfo>(_members.StaticFields.GetObjectValue("OTHER.Lcom/dropbox/core/v2/teamlog/ContextLogInfo;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -43,7 +43,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
         {
             get
             {
-                return Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.ContextLogInfo>(_members.StaticFields.GetObjectValue("TEAM.Lcom/dropbox/core/v2/teamlog/ContextLogInfo;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.ContextLogInfo>(_members.StaticFields.GetObjectValue("TEAM.Lcom/dropbox/core/v2/teamlog/ContextLogInfo;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -98,7 +98,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
         /// javaReference: TransferLocalRef makes this wrapper release it, and DoNotTransfer leaves
         /// it with the caller.
         /// </summary>
-        internal ContextLogInfo(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer)
+        internal ContextLogInfo(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
 
@@ -244,7 +244,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
                 try
                 {
                     var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, null);
-                    return Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.NonTeamMemberLogInfo>(__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.NonTeamMemberLogInfo>(__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -261,7 +261,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
                 try
                 {
                     var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, null);
-                    return Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.TeamLogInfo>(__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.TeamLogInfo>(__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -278,7 +278,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
                 try
                 {
                     var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, null);
-                    return Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.TeamMemberLogInfo>(__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.TeamMemberLogInfo>(__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -295,7 +295,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
                 try
                 {
                     var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, null);
-                    return Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.TrustedNonTeamMemberLogInfo>(__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.TrustedNonTeamMemberLogInfo>(__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -359,7 +359,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
             try
             {
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, null);
-                return Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.ContextLogInfo.Tag>(__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.ContextLogInfo.Tag>(__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
@@ -392,7 +392,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
             try
             {
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, null);
-                return Android.Runtime.JNIEnv.GetString(__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+                return global::Android.Runtime.JNIEnv.GetString(__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
             }
             finally
             {
@@ -426,7 +426,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
             {
                 get
                 {
-                    return Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.ContextLogInfo.Tag>(_members.StaticFields.GetObjectValue("ANONYMOUS.Lcom/dropbox/core/v2/teamlog/ContextLogInfo$Tag;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.ContextLogInfo.Tag>(_members.StaticFields.GetObjectValue("ANONYMOUS.Lcom/dropbox/core/v2/teamlog/ContextLogInfo$Tag;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -435,7 +435,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
             {
                 get
                 {
-                    return Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.ContextLogInfo.Tag>(_members.StaticFields.GetObjectValue("NON_TEAM_MEMBER.Lcom/dropbox/core/v2/teamlog/ContextLogInfo$Tag;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.ContextLogInfo.Tag>(_members.StaticFields.GetObjectValue("NON_TEAM_MEMBER.Lcom/dropbox/core/v2/teamlog/ContextLogInfo$Tag;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -444,7 +444,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
             {
                 get
                 {
-                    return Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.ContextLogInfo.Tag>(_members.StaticFields.GetObjectValue("ORGANIZATION_TEAM.Lcom/dropbox/core/v2/teamlog/ContextLogInfo$Tag;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.ContextLogInfo.Tag>(_members.StaticFields.GetObjectValue("ORGANIZATION_TEAM.Lcom/dropbox/core/v2/teamlog/ContextLogInfo$Tag;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -453,7 +453,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
             {
                 get
                 {
-                    return Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.ContextLogInfo.Tag>(_members.StaticFields.GetObjectValue("OTHER.Lcom/dropbox/core/v2/teamlog/ContextLogInfo$Tag;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.ContextLogInfo.Tag>(_members.StaticFields.GetObjectValue("OTHER.Lcom/dropbox/core/v2/teamlog/ContextLogInfo$Tag;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -462,7 +462,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
             {
                 get
                 {
-                    return Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.ContextLogInfo.Tag>(_members.StaticFields.GetObjectValue("TEAM.Lcom/dropbox/core/v2/teamlog/ContextLogInfo$Tag;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.ContextLogInfo.Tag>(_members.StaticFields.GetObjectValue("TEAM.Lcom/dropbox/core/v2/teamlog/ContextLogInfo$Tag;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -471,7 +471,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
             {
                 get
                 {
-                    return Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.ContextLogInfo.Tag>(_members.StaticFields.GetObjectValue("TEAM_MEMBER.Lcom/dropbox/core/v2/teamlog/ContextLogInfo$Tag;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.ContextLogInfo.Tag>(_members.StaticFields.GetObjectValue("TEAM_MEMBER.Lcom/dropbox/core/v2/teamlog/ContextLogInfo$Tag;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -480,7 +480,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
             {
                 get
                 {
-                    return Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.ContextLogInfo.Tag>(_members.StaticFields.GetObjectValue("TRUSTED_NON_TEAM_MEMBER.Lcom/dropbox/core/v2/teamlog/ContextLogInfo$Tag;").Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.ContextLogInfo.Tag>(_members.StaticFields.GetObjectValue("TRUSTED_NON_TEAM_MEMBER.Lcom/dropbox/core/v2/teamlog/ContextLogInfo$Tag;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -522,7 +522,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
                 }
             }
 
-            internal Tag(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer)
+            internal Tag(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer)
             {
             }
 
@@ -535,7 +535,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
             {
                 // NewString creates a local reference. The finally deletes it even when valueOf
                 // throws, so repeated calls do not fill the local reference table.
-                IntPtr native_name = Android.Runtime.JNIEnv.NewString(name);
+                IntPtr native_name = global::Android.Runtime.JNIEnv.NewString(name);
                 try
                 {
                     global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[1];
@@ -545,7 +545,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
                 }
                 finally
                 {
-                    Android.Runtime.JNIEnv.DeleteLocalRef(native_name);
+                    global::Android.Runtime.JNIEnv.DeleteLocalRef(native_name);
                 }
             }
 
@@ -558,7 +558,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
                 const string __id = "values.()[Lcom/dropbox/core/v2/teamlog/ContextLogInfo$Tag;";
                 try
                 {
-                    return (Com.Dropbox.Core.V2.Teamlog.ContextLogInfo.Tag[])JNIEnv.GetArray(_members.StaticMethods.InvokeObjectMethod(__id, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof(Com.Dropbox.Core.V2.Teamlog.ContextLogInfo.Tag));
+                    return (Com.Dropbox.Core.V2.Teamlog.ContextLogInfo.Tag[])JNIEnv.GetArray(_members.StaticMethods.InvokeObjectMethod(__id, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof(Com.Dropbox.Core.V2.Teamlog.ContextLogInfo.Tag));
                 }
                 finally
                 {

@@ -49,12 +49,12 @@ namespace Com.Dropbox.Core.V2.Teamlog
             }
         }
 
-        protected CreateFolderDetails(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer)
+        protected CreateFolderDetails(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
 
         [global::Android.Runtime.RegisterAttribute(".ctor", "()V", "")]
-        public unsafe CreateFolderDetails() : base(IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer)
+        public unsafe CreateFolderDetails() : base(IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
         {
             // A handle that is already set means the Java object already exists. Only the peer is
             // being built, so no second Java object is created.
@@ -65,7 +65,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
             // FinishCreateInstance runs the Java constructor, so calls back into .NET during it
             // find this peer.
             var __r = _members.InstanceMethods.StartCreateInstance("()V", this.GetType(), null);
-            SetHandle(__r.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+            SetHandle(__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance("()V", this, null);
         }
 
@@ -83,7 +83,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
 
         static IntPtr n_ToStringMultiline(IntPtr jnienv, IntPtr native__this)
         {
-            Com.Dropbox.Core.V2.Teamlog.CreateFolderDetails __this = global::Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.CreateFolderDetails>(jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+            Com.Dropbox.Core.V2.Teamlog.CreateFolderDetails __this = global::Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.CreateFolderDetails>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
             return JNIEnv.NewString(__this.ToStringMultiline());
         }
 
@@ -94,7 +94,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
             try
             {
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, null);
-                return Android.Runtime.JNIEnv.GetString(__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+                return global::Android.Runtime.JNIEnv.GetString(__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
             }
             finally
             {

@@ -45,7 +45,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
             }
         }
 
-        protected CreateFolderType(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer)
+        protected CreateFolderType(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
 
@@ -54,7 +54,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
         /// the same as in the CreateFolderDetails constructor.
         /// </summary>
         [global::Android.Runtime.RegisterAttribute(".ctor", "(Ljava/lang/String;)V", "")]
-        public unsafe CreateFolderType(string? description) : base(IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer)
+        public unsafe CreateFolderType(string? description) : base(IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
         {
             if (((global::Java.Lang.Object)this).Handle != IntPtr.Zero)
                 return;
@@ -68,7 +68,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(native_description);
                 var __r = _members.InstanceMethods.StartCreateInstance("(Ljava/lang/String;)V", this.GetType(), __args);
-                SetHandle(__r.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                SetHandle(__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance("(Ljava/lang/String;)V", this, __args);
             }
             finally
@@ -95,7 +95,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
         /// </summary>
         static IntPtr n_GetDescription(IntPtr jnienv, IntPtr native__this)
         {
-            Com.Dropbox.Core.V2.Teamlog.CreateFolderType __this = global::Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.CreateFolderType>(jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+            Com.Dropbox.Core.V2.Teamlog.CreateFolderType __this = global::Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.CreateFolderType>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
             return JNIEnv.NewString(__this.Description);
         }
 
@@ -112,7 +112,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
                 try
                 {
                     var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, null);
-                    return Android.Runtime.JNIEnv.GetString(__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+                    return global::Android.Runtime.JNIEnv.GetString(__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
                 }
                 finally
                 {
@@ -134,7 +134,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
 
         static IntPtr n_ToStringMultiline(IntPtr jnienv, IntPtr native__this)
         {
-            Com.Dropbox.Core.V2.Teamlog.CreateFolderType __this = global::Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.CreateFolderType>(jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+            Com.Dropbox.Core.V2.Teamlog.CreateFolderType __this = global::Java.Lang.Object.GetObject<Com.Dropbox.Core.V2.Teamlog.CreateFolderType>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
             return JNIEnv.NewString(__this.ToStringMultiline());
         }
 
@@ -145,7 +145,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
             try
             {
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, null);
-                return Android.Runtime.JNIEnv.GetString(__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+                return global::Android.Runtime.JNIEnv.GetString(__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
             }
             finally
             {

@@ -78,7 +78,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
 
         static IntPtr n_ToStringMultiline(IntPtr jnienv, IntPtr native__this)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Teamlog.DeviceManagementEnabledDetails>(jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Teamlog.DeviceManagementEnabledDetails>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
             return JNIEnv.NewString(__this.ToStringMultiline());
         }
 #pragma warning restore 0169

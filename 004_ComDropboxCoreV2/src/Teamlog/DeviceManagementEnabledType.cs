@@ -91,7 +91,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
         static IntPtr n_GetDescription(IntPtr jnienv, IntPtr native__this)
         {
             // DoNotTransfer because the calling JNI frame owns this reference.
-            var __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Teamlog.DeviceManagementEnabledType>(jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Teamlog.DeviceManagementEnabledType>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
             return JNIEnv.NewString(__this.Description);
         }
 #pragma warning restore 0169
@@ -107,7 +107,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
 
         static IntPtr n_ToStringMultiline(IntPtr jnienv, IntPtr native__this)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Teamlog.DeviceManagementEnabledType>(jnienv, native__this, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Teamlog.DeviceManagementEnabledType>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
             return JNIEnv.NewString(__this.ToStringMultiline());
         }
 #pragma warning restore 0169

@@ -6,7 +6,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.dropbox.core.v2.teamlog']/class[@name='FederationStatusChangeAdditionalInfo']"
     [global::Android.Runtime.Register("com/dropbox/core/v2/teamlog/FederationStatusChangeAdditionalInfo", DoNotGenerateAcw=true)]
-    public sealed class FederationStatusChangeAdditionalInfo : global::Java.Lang.Object
+    public sealed unsafe class FederationStatusChangeAdditionalInfo : global::Java.Lang.Object
     {
 
         /// <summary>

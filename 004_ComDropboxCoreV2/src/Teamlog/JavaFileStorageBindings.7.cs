@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Com.Dropbox.Core.V2.Teamlog {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dropbox.core.v2.teamlog']/class[@name='WebSessionsChangeFixedLengthPolicyDetails']"
 	[global::Android.Runtime.Register("com/dropbox/core/v2/teamlog/WebSessionsChangeFixedLengthPolicyDetails", DoNotGenerateAcw=true)]
-	public class WebSessionsChangeFixedLengthPolicyDetails : global::Java.Lang.Object {
+	public unsafe class WebSessionsChangeFixedLengthPolicyDetails : global::Java.Lang.Object {
 		/// <summary>
 		/// Raw handle of the Java class, resolved through the shared peer members.
 		/// </summary>

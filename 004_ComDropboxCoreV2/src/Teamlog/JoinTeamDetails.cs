@@ -4,7 +4,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Dropbox.Core.V2.Teamlog {
-	[Android.Runtime.Register ("com/dropbox/core/v2/teamlog/JoinTeamDetails", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/dropbox/core/v2/teamlog/JoinTeamDetails", DoNotGenerateAcw=true)]
 	public partial class JoinTeamDetails : Java.Lang.Object
 	{
 		/// <summary>

@@ -6,7 +6,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dropbox.core.v2.teamlog']/class[@name='SfFbInviteChangeRoleDetails']"
 	[global::Android.Runtime.Register ("com/dropbox/core/v2/teamlog/SfFbInviteChangeRoleDetails", DoNotGenerateAcw=true)]
-	public class SfFbInviteChangeRoleDetails : global::Java.Lang.Object {
+	public unsafe class SfFbInviteChangeRoleDetails : global::Java.Lang.Object {
 
 
 

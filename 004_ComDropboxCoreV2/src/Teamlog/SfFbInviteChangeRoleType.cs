@@ -64,7 +64,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
 			return JNIEnv.NewString (__this.Description);
 		}
 
-		public virtual string Description {
+		public virtual unsafe string Description {
 			[global::Android.Runtime.Register ("getDescription", "()Ljava/lang/String;", "GetGetDescriptionHandler")]
 			get {
 				const string __id = "getDescription.()Ljava/lang/String;";

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 using Com.Dropbox.Core.V2.Teamlog;
 
 namespace Com.Dropbox.Core.V2.Teamlog {

@@ -62,7 +62,7 @@ namespace Com.Dropbox.Core.V2.Teamlog
 #pragma warning restore 0169
 
 		[Register ("getRequestExpiredDetails", "()Lcom/dropbox/core/v2/teamlog/TeamMergeRequestExpiredExtraDetails;", "GetGetRequestExpiredDetailsHandler")]
-		public virtual global::Com.Dropbox.Core.V2.Teamlog.TeamMergeRequestExpiredExtraDetails? RequestExpiredDetails {
+		public virtual unsafe global::Com.Dropbox.Core.V2.Teamlog.TeamMergeRequestExpiredExtraDetails? RequestExpiredDetails {
 			get {
 				const string __id = "getRequestExpiredDetails.()Lcom/dropbox/core/v2/teamlog/TeamMergeRequestExpiredExtraDetails;";
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);

@@ -1,52 +1,52 @@
 using System;
 using Android.Runtime;
 
-namespace Com.Dropbox.Core.V2.Users
+namespace Com.Dropbox.Core.V2.Userscommon
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.dropbox.core.v2.users']/class[@name='AccountType']"
-	[global::Android.Runtime.Register ("com/dropbox/core/v2/users/AccountType", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.dropbox.core.v2.userscommon']/class[@name='AccountType']"
+	[global::Android.Runtime.Register ("com/dropbox/core/v2/userscommon/AccountType", DoNotGenerateAcw=true)]
 	public sealed class AccountType : global::Java.Lang.Enum {
 		static IntPtr BASIC_jfieldId;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.dropbox.core.v2.users']/class[@name='AccountType']/field[@name='BASIC']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.dropbox.core.v2.userscommon']/class[@name='AccountType']/field[@name='BASIC']"
 		[Register ("BASIC")]
-		public static global::Com.Dropbox.Core.V2.Users.AccountType Basic {
+		public static global::Com.Dropbox.Core.V2.Userscommon.AccountType Basic {
 			get {
 				// A zero ID means the field has not been looked up yet. After that the cached ID
 				// is reused, but the field value is read again on every access.
 				if (BASIC_jfieldId == IntPtr.Zero) {
-					BASIC_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "BASIC", "Lcom/dropbox/core/v2/users/AccountType;");
+					BASIC_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "BASIC", "Lcom/dropbox/core/v2/userscommon/AccountType;");
 				}
 				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, BASIC_jfieldId);
 				// TransferLocalRef hands the returned local reference to the wrapper, so it must
 				// not be deleted here.
-				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Users.AccountType> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Userscommon.AccountType> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		static IntPtr BUSINESS_jfieldId;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.dropbox.core.v2.users']/class[@name='AccountType']/field[@name='BUSINESS']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.dropbox.core.v2.userscommon']/class[@name='AccountType']/field[@name='BUSINESS']"
 		[Register ("BUSINESS")]
-		public static global::Com.Dropbox.Core.V2.Users.AccountType Business {
+		public static global::Com.Dropbox.Core.V2.Userscommon.AccountType Business {
 			get {
 				if (BUSINESS_jfieldId == IntPtr.Zero) {
-					BUSINESS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "BUSINESS", "Lcom/dropbox/core/v2/users/AccountType;");
+					BUSINESS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "BUSINESS", "Lcom/dropbox/core/v2/userscommon/AccountType;");
 				}
 				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, BUSINESS_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Users.AccountType> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Userscommon.AccountType> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		static IntPtr PRO_jfieldId;
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.dropbox.core.v2.users']/class[@name='AccountType']/field[@name='PRO']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.dropbox.core.v2.userscommon']/class[@name='AccountType']/field[@name='PRO']"
 		[Register ("PRO")]
-		public static global::Com.Dropbox.Core.V2.Users.AccountType Pro {
+		public static global::Com.Dropbox.Core.V2.Userscommon.AccountType Pro {
 			get {
 				if (PRO_jfieldId == IntPtr.Zero) {
-					PRO_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "PRO", "Lcom/dropbox/core/v2/users/AccountType;");
+					PRO_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "PRO", "Lcom/dropbox/core/v2/userscommon/AccountType;");
 				}
 				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, PRO_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Users.AccountType> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Userscommon.AccountType> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		internal static IntPtr java_class_handle;
@@ -54,7 +54,7 @@ namespace Com.Dropbox.Core.V2.Users
 			get {
 				// FindClass fills java_class_handle through the ref argument, so the class is
 				// looked up once and later calls reuse the cached handle.
-				return JNIEnv.FindClass ("com/dropbox/core/v2/users/AccountType", ref java_class_handle);
+				return JNIEnv.FindClass ("com/dropbox/core/v2/userscommon/AccountType", ref java_class_handle);
 			}
 		}
 		protected override IntPtr ThresholdClass {
@@ -74,12 +74,12 @@ namespace Com.Dropbox.Core.V2.Users
 		}
 
 		static IntPtr id_valueOf_Ljava_lang_String_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.dropbox.core.v2.users']/class[@name='AccountType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("valueOf", "(Ljava/lang/String;)Lcom/dropbox/core/v2/users/AccountType;", "")]
-		public static unsafe global::Com.Dropbox.Core.V2.Users.AccountType ValueOf (string p0)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dropbox.core.v2.userscommon']/class[@name='AccountType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/dropbox/core/v2/userscommon/AccountType;", "")]
+		public static unsafe global::Com.Dropbox.Core.V2.Userscommon.AccountType ValueOf (string p0)
 		{
 			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
-				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/dropbox/core/v2/users/AccountType;");
+				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/dropbox/core/v2/userscommon/AccountType;");
 
 			// The managed string is copied into a new Java string. Java code cannot read the
 			// managed string directly.
@@ -87,7 +87,7 @@ namespace Com.Dropbox.Core.V2.Users
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				var __rm = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Users.AccountType> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Userscommon.AccountType> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 				return __rm;
 			} finally {
 				// Frees the Java string in finally, so the local reference is released even when
@@ -97,30 +97,30 @@ namespace Com.Dropbox.Core.V2.Users
 		}
 
 		static IntPtr id_values;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.dropbox.core.v2.users']/class[@name='AccountType']/method[@name='values' and count(parameter)=0]"
-		[Register ("values", "()[Lcom/dropbox/core/v2/users/AccountType;", "")]
-		public static global::Com.Dropbox.Core.V2.Users.AccountType[] Values ()
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dropbox.core.v2.userscommon']/class[@name='AccountType']/method[@name='values' and count(parameter)=0]"
+		[Register ("values", "()[Lcom/dropbox/core/v2/userscommon/AccountType;", "")]
+		public static global::Com.Dropbox.Core.V2.Userscommon.AccountType[] Values ()
 		{
 			if (id_values == IntPtr.Zero)
-				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/dropbox/core/v2/users/AccountType;");
+				id_values = JNIEnv.GetStaticMethodID (class_ref, "values", "()[Lcom/dropbox/core/v2/userscommon/AccountType;");
 			// Java's values() returns a fresh array on each call, and here it is copied again into
 			// a managed array. Callers should cache the result rather than call this in a loop.
-			return (global::Com.Dropbox.Core.V2.Users.AccountType[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod  (class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (global::Com.Dropbox.Core.V2.Users.AccountType));
+			return (global::Com.Dropbox.Core.V2.Userscommon.AccountType[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod  (class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (global::Com.Dropbox.Core.V2.Userscommon.AccountType));
 		}
 
-		[global::Android.Runtime.Register ("com/dropbox/core/v2/users/AccountType$Serializer", DoNotGenerateAcw=true)]
+		[global::Android.Runtime.Register ("com/dropbox/core/v2/userscommon/AccountType$Serializer", DoNotGenerateAcw=true)]
 		public class Serializer : global::Com.Dropbox.Core.Stone.UnionSerializer {
 			static IntPtr INSTANCE_jfieldId;
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.dropbox.core.v2.users']/class[@name='AccountType']/class[@name='AccountType.Serializer']/field[@name='INSTANCE']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.dropbox.core.v2.userscommon']/class[@name='AccountType']/class[@name='AccountType.Serializer']/field[@name='INSTANCE']"
 			[Register ("INSTANCE")]
-			public static global::Com.Dropbox.Core.V2.Users.AccountType.Serializer Instance {
+			public static global::Com.Dropbox.Core.V2.Userscommon.AccountType.Serializer Instance {
 				get {
 					if (INSTANCE_jfieldId == IntPtr.Zero) {
-						INSTANCE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "INSTANCE", "Lcom/dropbox/core/v2/users/AccountType$Serializer;");
+						INSTANCE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "INSTANCE", "Lcom/dropbox/core/v2/userscommon/AccountType$Serializer;");
 					}
 					IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, INSTANCE_jfieldId);
-					return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Users.AccountType.Serializer> (__ret, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Dropbox.Core.V2.Userscommon.AccountType.Serializer> (__ret, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 			/// <summary>
@@ -135,7 +135,7 @@ namespace Com.Dropbox.Core.V2.Users
 			/// </summary>
 			new internal static IntPtr class_ref {
 				get {
-					return JNIEnv.FindClass ("com/dropbox/core/v2/users/AccountType$Serializer", ref java_class_handle);
+					return JNIEnv.FindClass ("com/dropbox/core/v2/userscommon/AccountType$Serializer", ref java_class_handle);
 				}
 			}
 			protected override IntPtr ThresholdClass {

@@ -15,7 +15,7 @@ namespace Com.Dropbox.Core.V2.Users
     /// Binds an existing Java class. No Java wrapper class is generated for this type.
     /// </summary>
     [Register("com/dropbox/core/v2/users/BasicAccount", DoNotGenerateAcw = true)]
-    public class BasicAccount : Account
+    public class BasicAccount : global::Com.Dropbox.Core.V2.Users.Account
     {
         /// <summary>
         /// The Java class name must match the SDK class exactly. Every member lookup through

@@ -230,7 +230,7 @@ namespace Android.Runtime {
 				var r = type.GetCustomAttribute<RegisterAttribute> (false);
 				bool subclass = r == null || !r.DoNotGenerateAcw && !type.IsInterface && !IsBinding (type);
 				string name = r != null ? r.Name
-					: (type.Namespace ?? "").ToLowerInvariant ().Replace ('.', '/') + "/" + type.Name;
+					: (type.Namespace ?? "").ToLowerInvariant ().Replace ('.', '/') + "/" + type.FullName.Substring (type.Namespace?.Length + 1 ?? 0).Replace ('+', '_');
 				if (r != null && registered.TryGetValue (name, out var types) && Declaring (types) != type) {
 					// An Invoker shares its interface's name: the class is the interface's.
 					c = ClassFor (Declaring (types));
@@ -417,7 +417,7 @@ namespace Android.Runtime {
 			int colon = connector.IndexOf (':');
 			if (colon >= 0) {
 				handlerName = connector.Substring (0, colon);
-				string typeName = connector.Substring (colon + 1).Trim ();
+				string typeName = connector.Substring (colon + 1).Trim ().Replace ('/', '+');
 				owner = Type.GetType (typeName) ?? owner.Assembly.GetType (typeName.Split (',') [0].Trim ())
 					?? throw new TypeLoadException ($"connector type {typeName} of {m.Class.Name}.{m.Name} not found");
 			}
@@ -497,9 +497,6 @@ namespace Android.Runtime {
 				return v;
 			if (h == IntPtr.Zero)
 				return null;
-			var peer = PeerOf (h);
-			if (peer != null)
-				return peer;
 			var value = ValueOf (h);
 			switch (value) {
 			case string s: return s;
@@ -511,7 +508,9 @@ namespace Android.Runtime {
 			case List<object> l: return l.Select (e => ReadBack (e, "L;")).ToList ();
 			case HashSet<object> set: return set.Select (e => ReadBack (e, "L;")).ToList ();
 			case Dictionary<object, object> d: return d.ToDictionary (p => ReadBack (p.Key, "L;"), p => ReadBack (p.Value, "L;"));
-			case null: return h;
+			case null:
+			case JavaClass _:
+				return (object) PeerOf (h) ?? h;
 			default: return value;
 			}
 		}

@@ -10,7 +10,7 @@ namespace Java.Interop {
 		JniPeerMembers JniPeerMembers { get; }
 	}
 
-	public struct JniObjectReference {
+	public partial struct JniObjectReference {
 		public JniObjectReference (IntPtr handle) { Handle = handle; }
 		public IntPtr Handle { get; }
 		public bool IsValid => Handle != IntPtr.Zero;
@@ -72,11 +72,6 @@ namespace Java.Interop {
 		/// virtual; from a subclass it is the declaring class's own (non-virtual) method.
 		/// </summary>
 		internal bool Virtual (IJavaPeerable self) => self.GetType () == ManagedPeerType || ManagedPeerType.IsInterface;
-	}
-
-	public sealed class XAPeerMembers : JniPeerMembers {
-		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType) { }
-		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface) : base (jniPeerTypeName, managedPeerType) { }
 	}
 
 	public sealed unsafe partial class JniInstanceMethods {

@@ -44,6 +44,7 @@ namespace Java.Lang {
 			string name = r?.Connector;
 			if (string.IsNullOrEmpty (name))
 				name = (type.IsGenericType ? type.FullName.Substring (0, type.FullName.IndexOf ('`')) : type.FullName) + "Invoker";
+			name = name.Replace ('/', '+');
 			return type.Assembly.GetType (name) ?? Type.GetType (name)
 				?? throw new NotSupportedException ($"no Invoker type {name} for {type.FullName}");
 		}
@@ -104,7 +105,7 @@ namespace Java.Lang {
 	}
 
 	[Register ("java/lang/Throwable", DoNotGenerateAcw = true)]
-	public partial class Throwable : Exception, IJavaObject, IJavaPeerable {
+	public partial class Throwable : global::System.Exception, IJavaObject, IJavaPeerable {
 		IntPtr handle;
 
 		public Throwable (string message) : base (message)

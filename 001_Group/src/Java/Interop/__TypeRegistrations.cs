@@ -29,11 +29,11 @@ namespace Java.Interop
 
         static Type lookup_group_pals_android_lib_ui_filechooser_utils_ui_package(string klass)
         {
-            // The mapping table is built lazily on first lookup. Only Ui is listed, so
-            // MenuItemAdapter is not resolved here.
+            // The mapping table is built lazily on first lookup.
             if (package_group_pals_android_lib_ui_filechooser_utils_ui_mappings == null)
             {
                 package_group_pals_android_lib_ui_filechooser_utils_ui_mappings = new string[] {
+                    "group/pals/android/lib/ui/filechooser/utils/ui/MenuItemAdapter:Group.Pals.Android.Lib.UI.Filechooser.Utils.UI.MenuItemAdapter",
                     "group/pals/android/lib/ui/filechooser/utils/ui/Ui:Group.Pals.Android.Lib.UI.Filechooser.Utils.UI.Ui",
                 };
             }

@@ -7,7 +7,7 @@ namespace Javax.Annotation {
 	/// The Annotation attribute names the Java annotation type this class stands for, so the string
 	/// must match that Java name exactly.
 	/// </summary>
-	[Annotation ("javax.annotation.CheckForNull")]
+	[global::Android.Runtime.Annotation ("javax.annotation.CheckForNull")]
 	public class CheckForNullAttribute : Attribute {
 
 		public CheckForNullAttribute ()
@@ -15,7 +15,7 @@ namespace Javax.Annotation {
 		}
 	}
 
-	[Annotation ("javax.annotation.CheckForSigned")]
+	[global::Android.Runtime.Annotation ("javax.annotation.CheckForSigned")]
 	public class CheckForSignedAttribute : Attribute {
 
 		public CheckForSignedAttribute ()
@@ -23,7 +23,7 @@ namespace Javax.Annotation {
 		}
 	}
 
-	[Annotation ("javax.annotation.CheckReturnValue")]
+	[global::Android.Runtime.Annotation ("javax.annotation.CheckReturnValue")]
 	public class CheckReturnValueAttribute : Attribute {
 
 		public CheckReturnValueAttribute ()
@@ -31,7 +31,7 @@ namespace Javax.Annotation {
 		}
 	}
 
-	[Annotation ("javax.annotation.Detainted")]
+	[global::Android.Runtime.Annotation ("javax.annotation.Detainted")]
 	public class DetaintedAttribute : Attribute {
 
 		public DetaintedAttribute ()

@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace Javax.Annotation.Concurrent {
 
-	[Annotation ("javax.annotation.concurrent.GuardedBy")]
+	[global::Android.Runtime.Annotation ("javax.annotation.concurrent.GuardedBy")]
 	public class GuardedByAttribute : Attribute {
 
 		/// <summary>
@@ -23,7 +23,7 @@ namespace Javax.Annotation.Concurrent {
 	/// <summary>
 	/// Marker only, carrying no members; setting it adds no runtime checks.
 	/// </summary>
-	[Annotation ("javax.annotation.concurrent.Immutable")]
+	[global::Android.Runtime.Annotation ("javax.annotation.concurrent.Immutable")]
 	public class ImmutableAttribute : Attribute {
 
 		public ImmutableAttribute ()
@@ -31,7 +31,7 @@ namespace Javax.Annotation.Concurrent {
 		}
 	}
 
-	[Annotation ("javax.annotation.concurrent.NotThreadSafe")]
+	[global::Android.Runtime.Annotation ("javax.annotation.concurrent.NotThreadSafe")]
 	public class NotThreadSafeAttribute : Attribute {
 
 		public NotThreadSafeAttribute ()
@@ -39,7 +39,7 @@ namespace Javax.Annotation.Concurrent {
 		}
 	}
 
-	[Annotation ("javax.annotation.concurrent.ThreadSafe")]
+	[global::Android.Runtime.Annotation ("javax.annotation.concurrent.ThreadSafe")]
 	public class ThreadSafeAttribute : Attribute {
 
 		public ThreadSafeAttribute ()

@@ -44,16 +44,16 @@ namespace Com.Dropbox.Core.Json {
 				// The field read yields a local reference. TransferLocalRef lets GetString copy
 				// the text and release that reference, so repeated reads leave no references
 				// behind.
-				return Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("error.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("error.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// NewString makes a local reference that is deleted in finally, even if the set
 				// throws. The Java field keeps its own reference to the string.
-				IntPtr native_value = Android.Runtime.JNIEnv.NewString (value);
+				IntPtr native_value = global::Android.Runtime.JNIEnv.NewString (value);
 				try {
 					 _members.InstanceFields.SetValue ("error.Ljava/lang/String;", this, new JniObjectReference (native_value, JniObjectReferenceType.Local));
 				} finally {
-					Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -134,7 +134,7 @@ namespace Com.Dropbox.Core.Json {
 				if (Handle != IntPtr.Zero)
 					return;
 
-				IntPtr native_description = Android.Runtime.JNIEnv.NewString (description);
+				IntPtr native_description = global::Android.Runtime.JNIEnv.NewString (description);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 					__args [0] = new JniArgumentValue (native_description);
@@ -148,7 +148,7 @@ namespace Com.Dropbox.Core.Json {
 					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Lcom/dropbox/core/json/JsonReadException$PathPart;)V", this, __args);
 				} finally {
-					Android.Runtime.JNIEnv.DeleteLocalRef (native_description);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_description);
 					// Keeps next reachable until the constructor has used its handle, so the
 					// handle cannot be released mid-call.
 					GC.KeepAlive (next);
@@ -161,14 +161,14 @@ namespace Com.Dropbox.Core.Json {
 				get {
 					// The local reference from the field read is released by GetString after the
 					// text is copied.
-					return Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("description.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("description.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				set {
-					IntPtr native_value = Android.Runtime.JNIEnv.NewString (value);
+					IntPtr native_value = global::Android.Runtime.JNIEnv.NewString (value);
 					try {
 						 _members.InstanceFields.SetValue ("description.Ljava/lang/String;", this, new JniObjectReference (native_value, JniObjectReferenceType.Local));
 					} finally {
-						Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
+						global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 					}
 				}
 			}

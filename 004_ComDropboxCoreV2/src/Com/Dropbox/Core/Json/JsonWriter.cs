@@ -203,7 +203,7 @@ namespace Com.Dropbox.Core.Json {
 				// A non-virtual call. The returned Java string is copied, and its local reference
 				// is released by GetString.
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("writeToString.(Ljava/lang/Object;)Ljava/lang/String;", this, __args);
-				return Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
 				GC.KeepAlive (value);
@@ -221,7 +221,7 @@ namespace Com.Dropbox.Core.Json {
 				__args [1] = new JniArgumentValue (indent);
 				// Same as the one-argument overload. The indent flag is forwarded unchanged.
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("writeToString.(Ljava/lang/Object;Z)Ljava/lang/String;", this, __args);
-				return Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
 				GC.KeepAlive (value);

@@ -12,7 +12,7 @@ namespace Com.Dropbox.Core.Stone {
 	/// </remarks>
 	[global::Android.Runtime.RegisterAttribute ("com/dropbox/core/stone/UnionSerializer", DoNotGenerateAcw=true)]
 	[global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
-	public abstract class UnionSerializer : global::Com.Dropbox.Core.Stone.CompositeSerializer {
+	public abstract unsafe class UnionSerializer : global::Com.Dropbox.Core.Stone.CompositeSerializer {
 		internal new static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

@@ -10,7 +10,7 @@ namespace Com.Dropbox.Core.V1
     /// Java wrapper class is generated and this type only forwards calls.
     /// </summary>
     [Register("com/dropbox/core/v1/DbxClientV1", DoNotGenerateAcw=true)]
-    public sealed class DbxClientV1 : Java.Lang.Object
+    public sealed unsafe class DbxClientV1 : Java.Lang.Object
     {
         /// <summary>
         /// This JNI class name must match the Register attribute above, since all method and field

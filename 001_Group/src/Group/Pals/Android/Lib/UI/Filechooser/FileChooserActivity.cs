@@ -446,7 +446,7 @@ namespace Group.Pals.Android.Lib.UI.Filechooser
 		/// handler.
 		/// </summary>
 		[Register ("onCreate", "(Landroid/os/Bundle;)V", "GetOnCreate_Landroid_os_Bundle_Handler")]
-		public virtual void OnCreate (global::Android.OS.Bundle p0)
+		protected override void OnCreate (global::Android.OS.Bundle p0)
 		{
 			if (id_onCreate_Landroid_os_Bundle_ == IntPtr.Zero)
 				id_onCreate_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onCreate", "(Landroid/os/Bundle;)V");

@@ -30,6 +30,8 @@ namespace Group.Pals.Android.Lib.UI.Filechooser.UI.Widget
         static IntPtr id_getOnQueryTextListener;
         static Delegate cb_getOnStateChangeListener;
         static IntPtr id_getOnStateChangeListener;
+        static IntPtr id_setOnQueryTextListener;
+        static IntPtr id_setOnStateChangeListener;
         static Delegate cb_getSearchText;
         static IntPtr id_getSearchText;
         static Delegate cb_close;
@@ -348,6 +350,23 @@ namespace Group.Pals.Android.Lib.UI.Filechooser.UI.Widget
                         global::Android.Runtime.JNIEnv.GetMethodID(ThresholdClass, "getOnQueryTextListener", signature)),
                     global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
+            [global::Android.Runtime.Register("setOnQueryTextListener", "(Lgroup/pals/android/lib/ui/filechooser/ui/widget/AfcSearchView$OnQueryTextListener;)V", "")]
+            set
+            {
+                const string signature = "(Lgroup/pals/android/lib/ui/filechooser/ui/widget/AfcSearchView$OnQueryTextListener;)V";
+                if (id_setOnQueryTextListener == IntPtr.Zero)
+                    id_setOnQueryTextListener = global::Android.Runtime.JNIEnv.GetMethodID(class_ref, "setOnQueryTextListener", signature);
+
+                var args = new global::Android.Runtime.JValue[] { new global::Android.Runtime.JValue(value) };
+                if (GetType() == ThresholdType)
+                {
+                    global::Android.Runtime.JNIEnv.CallVoidMethod(Handle, id_setOnQueryTextListener, args);
+                    return;
+                }
+
+                global::Android.Runtime.JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass,
+                    global::Android.Runtime.JNIEnv.GetMethodID(ThresholdClass, "setOnQueryTextListener", signature), args);
+            }
         }
 
         static Delegate GetGetOnStateChangeListenerHandler()
@@ -381,6 +400,23 @@ namespace Group.Pals.Android.Lib.UI.Filechooser.UI.Widget
                     global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass,
                         global::Android.Runtime.JNIEnv.GetMethodID(ThresholdClass, "getOnStateChangeListener", signature)),
                     global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+            }
+            [global::Android.Runtime.Register("setOnStateChangeListener", "(Lgroup/pals/android/lib/ui/filechooser/ui/widget/AfcSearchView$OnStateChangeListener;)V", "")]
+            set
+            {
+                const string signature = "(Lgroup/pals/android/lib/ui/filechooser/ui/widget/AfcSearchView$OnStateChangeListener;)V";
+                if (id_setOnStateChangeListener == IntPtr.Zero)
+                    id_setOnStateChangeListener = global::Android.Runtime.JNIEnv.GetMethodID(class_ref, "setOnStateChangeListener", signature);
+
+                var args = new global::Android.Runtime.JValue[] { new global::Android.Runtime.JValue(value) };
+                if (GetType() == ThresholdType)
+                {
+                    global::Android.Runtime.JNIEnv.CallVoidMethod(Handle, id_setOnStateChangeListener, args);
+                    return;
+                }
+
+                global::Android.Runtime.JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass,
+                    global::Android.Runtime.JNIEnv.GetMethodID(ThresholdClass, "setOnStateChangeListener", signature), args);
             }
         }
 
@@ -527,6 +563,58 @@ namespace Group.Pals.Android.Lib.UI.Filechooser.UI.Widget
 
             global::Android.Runtime.JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass,
                 global::Android.Runtime.JNIEnv.GetMethodID(ThresholdClass, "updateViewsVisibility", "(ZZ)V"), args);
+        }
+
+        WeakReference weak_implementor_SetOnQueryTextListener;
+
+        public event EventHandler<QueryTextEventArgs> QueryTextSubmit
+        {
+            add
+            {
+                global::Java.Interop.EventHelper.AddEventHandler<IOnQueryTextListener, IOnQueryTextListenerImplementor>(
+                    ref weak_implementor_SetOnQueryTextListener, () => new IOnQueryTextListenerImplementor(this),
+                    __v => OnQueryTextListener = __v, __h => __h.Handler += value);
+            }
+            remove
+            {
+                global::Java.Interop.EventHelper.RemoveEventHandler<IOnQueryTextListener, IOnQueryTextListenerImplementor>(
+                    ref weak_implementor_SetOnQueryTextListener, IOnQueryTextListenerImplementor.__IsEmpty,
+                    __v => OnQueryTextListener = null, __h => __h.Handler -= value);
+            }
+        }
+
+        WeakReference weak_implementor_SetOnStateChangeListener;
+
+        public event EventHandler CloseEvent
+        {
+            add
+            {
+                global::Java.Interop.EventHelper.AddEventHandler<IOnStateChangeListener, IOnStateChangeListenerImplementor>(
+                    ref weak_implementor_SetOnStateChangeListener, () => new IOnStateChangeListenerImplementor(this),
+                    __v => OnStateChangeListener = __v, __h => __h.OnCloseHandler += value);
+            }
+            remove
+            {
+                global::Java.Interop.EventHelper.RemoveEventHandler<IOnStateChangeListener, IOnStateChangeListenerImplementor>(
+                    ref weak_implementor_SetOnStateChangeListener, IOnStateChangeListenerImplementor.__IsEmpty,
+                    __v => OnStateChangeListener = null, __h => __h.OnCloseHandler -= value);
+            }
+        }
+
+        public event EventHandler OpenEvent
+        {
+            add
+            {
+                global::Java.Interop.EventHelper.AddEventHandler<IOnStateChangeListener, IOnStateChangeListenerImplementor>(
+                    ref weak_implementor_SetOnStateChangeListener, () => new IOnStateChangeListenerImplementor(this),
+                    __v => OnStateChangeListener = __v, __h => __h.OnOpenHandler += value);
+            }
+            remove
+            {
+                global::Java.Interop.EventHelper.RemoveEventHandler<IOnStateChangeListener, IOnStateChangeListenerImplementor>(
+                    ref weak_implementor_SetOnStateChangeListener, IOnStateChangeListenerImplementor.__IsEmpty,
+                    __v => OnStateChangeListener = null, __h => __h.OnOpenHandler -= value);
+            }
         }
 
         /// <summary>

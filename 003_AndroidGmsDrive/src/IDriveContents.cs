@@ -1,0 +1,29 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.Gms.Drive {
+
+	[Register ("com/google/android/gms/drive/DriveContents", "", "Android.Gms.Drive.IDriveContentsInvoker")]
+	public partial interface IDriveContents : IJavaObject {
+	}
+
+	[global::Android.Runtime.Register ("com/google/android/gms/drive/DriveContents", DoNotGenerateAcw=true)]
+	internal class IDriveContentsInvoker : global::Java.Lang.Object, IDriveContents {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/android/gms/drive/DriveContents", typeof (IDriveContentsInvoker));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IDriveContentsInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+}

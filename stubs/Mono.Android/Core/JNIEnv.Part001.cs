@@ -1,0 +1,15 @@
+// Stand-in for Xamarin.Android's JNIEnv: StartCreateInstance by JNI class name, as a listener
+// Implementor makes its own Java object (added for part 001).
+using System;
+
+namespace Android.Runtime {
+
+	public static partial class JNIEnv {
+		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue [] parms)
+		{
+			var cls = JavaVm.FindClass (jniClassName);
+			JavaVm.MethodId (cls, "<init>", jniCtorSignature, false);
+			return JavaVm.AllocObject (cls);
+		}
+	}
+}
