@@ -1,16 +1,7 @@
-// Stand-in for Xamarin.Android's XAPeerMembers, which lives in Android.Runtime as the bindings
-// name it (`global::Android.Runtime.XAPeerMembers`), and for the JniObjectReference constructor
-// that takes a reference type (added for part 004).
+// Stand-in for Java.Interop's JniObjectReference constructor that takes a reference type (added
+// for part 004).
 using System;
 using Java.Interop;
-
-namespace Android.Runtime {
-
-	public sealed class XAPeerMembers : JniPeerMembers {
-		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType) { }
-		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface) : base (jniPeerTypeName, managedPeerType) { }
-	}
-}
 
 namespace Java.Interop {
 

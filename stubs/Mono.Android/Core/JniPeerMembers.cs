@@ -162,3 +162,11 @@ namespace Java.Interop {
 		public void SetValue (string encodedMember, JniObjectReference value) => JavaVm.SetField (IntPtr.Zero, members.Field (encodedMember, true), value.Handle);
 	}
 }
+
+namespace Android.Runtime {
+
+	public sealed class XAPeerMembers : Java.Interop.JniPeerMembers {
+		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType) { }
+		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface) : base (jniPeerTypeName, managedPeerType) { }
+	}
+}

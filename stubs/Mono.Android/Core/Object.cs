@@ -96,7 +96,9 @@ namespace Java.Lang {
 		public static object GetObject (IntPtr handle, JniHandleOwnership transfer, Type type) =>
 			Peers.Get (handle, type ?? typeof (Object));
 
-		public void Dispose () { }
+		public void Dispose () => Dispose (true);
+
+		protected virtual void Dispose (bool disposing) { }
 
 		public override string ToString () =>
 			JavaVm.ValueOf (handle) is string s ? s : $"{JavaVm.ClassOf (handle)?.Name.Replace ('/', '.') ?? GetType ().FullName}@{(long) handle:x}";

@@ -25,7 +25,6 @@ namespace Keepass2android.Javafilestorage {
 		}
 
 		protected override unsafe string ScopeString {
-			[Register ("getScopeString", "()Ljava/lang/String;", "GetGetScopeStringHandler")]
 			get {
 				const string __id = "getScopeString.()Ljava/lang/String;";
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
@@ -34,7 +33,6 @@ namespace Keepass2android.Javafilestorage {
 		}
 
 		public override unsafe string? ProtocolId {
-			[Register ("getProtocolId", "()Ljava/lang/String;", "GetGetProtocolIdHandler:Keepass2android.Javafilestorage.IJavaFileStorageInvoker, JavaFileStorageBindings")]
 			get {
 				const string __id = "getProtocolId.()Ljava/lang/String;";
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
@@ -42,7 +40,6 @@ namespace Keepass2android.Javafilestorage {
 			}
 		}
 
-		[Register ("onRequestPermissionsResult", "(Lkeepass2android/javafilestorage/JavaFileStorage$FileStorageSetupActivity;I[Ljava/lang/String;[I)V", "GetOnRequestPermissionsResult_Lkeepass2android_javafilestorage_JavaFileStorage_FileStorageSetupActivity_IarrayLjava_lang_String_arrayIHandler:Keepass2android.Javafilestorage.IJavaFileStorageInvoker, JavaFileStorageBindings")]
 		public override unsafe void OnRequestPermissionsResult (global::Keepass2android.Javafilestorage.IJavaFileStorageFileStorageSetupActivity? p0, int p1, string?[]? p2, int[]? p3)
 		{
 			const string __id = "onRequestPermissionsResult.(Lkeepass2android/javafilestorage/JavaFileStorage$FileStorageSetupActivity;I[Ljava/lang/String;[I)V";
