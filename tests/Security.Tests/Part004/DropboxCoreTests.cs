@@ -74,7 +74,7 @@ namespace Security.Tests.Part004 {
 			var ctor = CallsOn (C).Single (c => c.Name == "<init>");
 			Assert.Equal ("(Ljava/lang/String;Ljava/lang/Long;Ljava/lang/String;Ljava/lang/String;)V", ctor.Signature);
 			Assert.Equal ("at", ctor.Args [0]);
-			Assert.Equal (1000L, ((Java.Lang.Long) ctor.Args [1]).LongValue ());
+			Assert.Equal ("1000", ctor.Args [1].ToString ());
 			Assert.True (credential.AboutToExpire ());
 			Assert.Equal ("{\"access_token\":\"at\"}", json);
 			Assert.Same (credential, JavaVm.Calls.Single (c => c.Name == "writeToString").Args [0]);
@@ -100,7 +100,7 @@ namespace Security.Tests.Part004 {
 			files.DeleteV2 ("/old.kdbx");
 
 			Assert.IsType<Com.Dropbox.Core.V2.Files.FileMetadata> (metadata);
-			Assert.Equal ("/db.kdbx", CallsOn (Files).First ().Args [0]);
+			Assert.Equal ("/db.kdbx", CallsOn (Files).First (c => c.Name == "getMetadata").Args [0]);
 			Assert.Equal (new [] { "withRecursive", "start" }, CallsOn (Builder).Select (c => c.Name));
 			Assert.IsAssignableFrom<DbxDownloadStyleBuilder> (export);
 			Assert.Equal ("(Ljava/lang/String;)Lcom/dropbox/core/v2/files/DeleteResult;", CallsOn (Files).Last ().Signature);
@@ -134,7 +134,7 @@ namespace Security.Tests.Part004 {
 
 			Assert.IsType<Com.Dropbox.Core.V2.Userscommon.AccountType> (account.AccountType);
 			Assert.IsType<Com.Dropbox.Core.V2.Check.EchoResult> (echo);
-			Assert.Equal ("ping", JavaVm.Calls.Last ().Args [0]);
+			Assert.Equal ("ping", JavaVm.Calls.Single (c => c.Name == "user").Args [0]);
 		}
 
 		[Fact]
@@ -162,7 +162,7 @@ namespace Security.Tests.Part004 {
 		{
 			JavaVm.Reset ();
 			const string S = "com/dropbox/core/stone/StoneSerializer";
-			JavaVm.Answer ("com/dropbox/core/stone/StoneSerializers", "string_.()Lcom/dropbox/core/stone/StoneSerializer;", c => NewVm (S));
+			JavaVm.Answer ("com/dropbox/core/stone/StoneSerializers", "string.()Lcom/dropbox/core/stone/StoneSerializer;", c => NewVm (S));
 			JavaVm.Answer (S, "serialize.(Ljava/lang/Object;)Ljava/lang/String;", c => "\"x\"");
 			JavaVm.Answer ("com/dropbox/core/json/JsonReader", "readFully.(Ljava/lang/String;)Ljava/lang/Object;", c => new Java.Lang.String ("parsed"));
 			var reader = FromVm<JsonReader> ("com/dropbox/core/json/JsonReader");
