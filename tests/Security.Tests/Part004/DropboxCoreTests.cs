@@ -245,5 +245,21 @@ namespace Security.Tests.Part004 {
 			Assert.Equal ("keepass2android/javafilestorage/GoogleDriveBaseFileStorage.delete", $"{JavaVm.Calls.Last ().Class}.{JavaVm.Calls.Last ().Name}");
 			Assert.IsAssignableFrom<SkyDriveObject> (file);
 		}
+	
+
+		[Fact]
+		public void NullsReachJavaAsNullUnwrittenOverridesGoToJavaAndForeignObjectsAreRefused ()
+		{
+			JavaVm.Reset ();
+			new DbxCredential ("at", null, null, "key");
+			var drive = new Drive ();
+			JNIEnv.CallVoidMethod (drive.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (drive.Handle), "delete", "(Ljava/lang/String;)V"), new JValue (JNIEnv.NewString ("/old")));
+
+			Assert.Equal (new object [] { "at", null, null, "key" }, CallsOn ("com/dropbox/core/oauth/DbxCredential").Single ().Args);
+			var delete = JavaVm.Calls.Last ();
+			Assert.Equal (("keepass2android/javafilestorage/GoogleDriveBaseFileStorage", "delete", "/old"), (delete.Class, delete.Name, (string) delete.Args [0]));
+			Assert.Same (drive, delete.Receiver);
+			Assert.Throws<InvalidCastException> (() => FromVm<IJavaFileStorage> ("org/json/JSONObject"));
+		}
 	}
 }
