@@ -5,11 +5,7 @@ using System;
 namespace Android.Runtime {
 
 	public static partial class JNIEnv {
-		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue [] parms)
-		{
-			var cls = JavaVm.FindClass (jniClassName);
-			JavaVm.MethodId (cls, "<init>", jniCtorSignature, false);
-			return JavaVm.AllocObject (cls);
-		}
+		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue [] parms) =>
+			NewInstance (JavaVm.FindClass (jniClassName), jniCtorSignature);
 	}
 }

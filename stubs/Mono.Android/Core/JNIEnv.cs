@@ -78,9 +78,12 @@ namespace Android.Runtime {
 
 		public static IntPtr AllocObject (IntPtr kls) => JavaVm.AllocObject (JavaVm.ClassFromHandle (kls));
 
-		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue [] parms)
+		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue [] parms) =>
+			NewInstance (JavaVm.ClassFor (type), jniCtorSignature);
+
+		/// <summary>An object of the class, once the class is seen to declare that constructor.</summary>
+		static IntPtr NewInstance (JavaClass cls, string jniCtorSignature)
 		{
-			var cls = JavaVm.ClassFor (type);
 			JavaVm.MethodId (cls, "<init>", jniCtorSignature, false);
 			return JavaVm.AllocObject (cls);
 		}

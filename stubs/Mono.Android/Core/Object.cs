@@ -118,9 +118,7 @@ namespace Java.Lang {
 
 		protected Throwable (IntPtr javaReference, JniHandleOwnership transfer) : base (null)
 		{
-			handle = javaReference;
-			if (handle != IntPtr.Zero)
-				JavaVm.SetPeer (handle, this, false);
+			SetHandle (javaReference, transfer);
 		}
 
 		public IntPtr Handle => handle;
