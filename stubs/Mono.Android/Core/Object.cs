@@ -56,6 +56,7 @@ namespace Java.Lang {
 
 		IntPtr handle;
 
+		[Register (".ctor", "()V", "")]
 		public Object () : this (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)

@@ -24,14 +24,17 @@ namespace Security.Tests.Part008 {
 			string token = AccessManager.TryGetAccessToken (context, "host.a", scopes);
 			var hosts = AccessManager.GetAllHostPackages (context);
 			AccessManager.RemoveAccessToken (context, "host.a", "token-1");
+			var popup = new Java.Lang.Object ();
+			AccessManager.PreparePopup (popup);
 
 			Assert.Equal ("token-1", token);
 			Assert.Equal (new [] { "host.a", "host.b" }, hosts.OrderBy (h => h));
 			var calls = JavaVm.Calls.Where (c => c.Class == Manager).ToList ();
-			Assert.Equal (new [] { "storeAccessToken", "tryGetAccessToken", "getAllHostPackages", "removeAccessToken" }, calls.Select (c => c.Name));
+			Assert.Equal (new [] { "storeAccessToken", "tryGetAccessToken", "getAllHostPackages", "removeAccessToken", "preparePopup" }, calls.Select (c => c.Name));
 			Assert.Same (context, calls [0].Args [0]);
 			Assert.Equal (new object [] { "host.a", "token-1", new List<object> { "scope.read", "scope.write" } }, calls [0].Args.Skip (1));
 			Assert.Equal (new object [] { context, "host.a", "token-1" }, calls [3].Args);
+			Assert.Same (popup, Assert.Single (calls [4].Args));
 		}
 
 		[Fact]
