@@ -11,6 +11,7 @@ namespace Android.Gms.Drive.MetadataTypes {
 	[global::Android.Runtime.Register ("com/google/android/gms/drive/metadata/SortableMetadataField", DoNotGenerateAcw=true)]
 	internal class ISortableMetadataFieldInvoker : global::Java.Lang.Object, ISortableMetadataField {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/android/gms/drive/metadata/SortableMetadataField", typeof (ISortableMetadataFieldInvoker));
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/google/android/gms/drive/metadata/SortableMetadataField");
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }
@@ -24,6 +25,14 @@ namespace Android.Gms.Drive.MetadataTypes {
 			get { return _members.ManagedPeerType; }
 		}
 
-		public ISortableMetadataFieldInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		public ISortableMetadataFieldInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer) {}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.google.android.gms.drive.metadata.SortableMetadataField"));
+			return handle;
+		}
 	}
 }

@@ -31,7 +31,12 @@ namespace Security.Tests.Part003 {
 
 		static List<JavaCall> CallsOn (params string [] classes) => JavaVm.Calls.Where (c => classes.Contains (c.Class)).ToList ();
 
-		class Listener : Java.Lang.Object, IChangeListener { }
+		class Listener : Java.Lang.Object, IChangeListener, IDriveFileDownloadProgressListener {
+			public ChangeEvent Changed;
+			public long Downloaded, Expected;
+			public void OnChange (ChangeEvent e) => Changed = e;
+			public void OnProgress (long bytesDownloaded, long bytesExpected) => (Downloaded, Expected) = (bytesDownloaded, bytesExpected);
+		}
 
 		class MyPrefs : Java.Lang.Object, IFileUploadPreferences {
 			public int BatteryUsagePreference { get; set; }
@@ -167,6 +172,20 @@ namespace Security.Tests.Part003 {
 		}
 
 		[Fact]
+		public void TheVmReportsProgressAndChangesToManagedListeners ()
+		{
+			JavaVm.Reset ();
+			var l = new Listener ();
+			var change = FromVm<ChangeEvent> ("com/google/android/gms/drive/events/ChangeEvent");
+			var cls = JNIEnv.GetObjectClass (l.Handle);
+			JNIEnv.CallVoidMethod (l.Handle, JNIEnv.GetMethodID (cls, "onProgress", "(JJ)V"), new JValue (10L), new JValue (100L));
+			JNIEnv.CallVoidMethod (l.Handle, JNIEnv.GetMethodID (cls, "onChange", "(Lcom/google/android/gms/drive/events/ChangeEvent;)V"), new JValue (change));
+
+			Assert.Equal ((10L, 100L), (l.Downloaded, l.Expected));
+			Assert.Same (change, l.Changed);
+		}
+
+		[Fact]
 		public void ParcelableDataIsMadeAndWrittenToAParcel ()
 		{
 			JavaVm.Reset ();
@@ -190,6 +209,7 @@ namespace Security.Tests.Part003 {
 			JavaVm.Reset ();
 			var file = JavaVm.NewObject (JavaVm.FindClass (File));
 			Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<IDriveFolder> (file, JniHandleOwnership.DoNotTransfer));
+			Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<IDriveContents> (file, JniHandleOwnership.DoNotTransfer));
 		}
 	}
 }
