@@ -165,6 +165,13 @@ namespace Security.Tests.Part001 {
 			Assert.Equal (new object [] { listener, null }, JavaVm.Calls.Where (c => c.Name == "setBuildOptionsMenuListener").Select (c => c.Args [0]));
 		}
 
+		class Search : AfcSearchView {
+			public readonly List<object> Set = new List<object> ();
+			public Search (Context context) : base (context) { }
+			public override IOnQueryTextListener OnQueryTextListener { set { Set.Add (value); base.OnQueryTextListener = value; } }
+			public override IOnStateChangeListener OnStateChangeListener { set { Set.Add (value); base.OnStateChangeListener = value; } }
+		}
+
 		[Fact]
 		public void SearchViewListenersAreHandedOnAndRaisedFromJava ()
 		{
@@ -184,9 +191,14 @@ namespace Security.Tests.Part001 {
 			var javaListener = JavaVm.NewObject (JavaVm.FindClass (Pkg + "ui/widget/AfcSearchView$OnQueryTextListener"));
 			JavaVm.Answer (Pkg + "ui/widget/AfcSearchView", "getOnQueryTextListener.()L" + Pkg + "ui/widget/AfcSearchView$OnQueryTextListener;", c => javaListener);
 			search.OnQueryTextListener.OnQueryTextSubmit ("back");
+			var sub = new Search (new Activity ());
+			JavaCall (sub, "setOnQueryTextListener", "(L" + Pkg + "ui/widget/AfcSearchView$OnQueryTextListener;)V", new JValue (queryListener));
+			JavaCall (sub, "setOnStateChangeListener", "(L" + Pkg + "ui/widget/AfcSearchView$OnStateChangeListener;)V", new JValue (stateListener));
 
 			Assert.Equal (new [] { "query kdbx", "open", "close" }, got);
 			Assert.Equal ("back", JavaVm.Calls.Last (c => c.Name == "onQueryTextSubmit").Args [0]);
+			Assert.Equal (new object [] { queryListener, stateListener }, sub.Set);
+			Assert.Equal (new object [] { queryListener, stateListener }, JavaVm.Calls.Where (c => c.Receiver == sub && c.Name.StartsWith ("setOn")).Select (c => c.Args [0]));
 			Assert.All (JavaVm.Calls.Where (c => c.Name.StartsWith ("setOn")), c => Assert.Equal (Pkg + "ui/widget/AfcSearchView", c.Class));
 		}
 

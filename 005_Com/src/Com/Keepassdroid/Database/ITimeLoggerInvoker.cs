@@ -24,6 +24,14 @@ namespace Com.Keepassdroid.Database
 			return handle;
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		public ITimeLoggerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);

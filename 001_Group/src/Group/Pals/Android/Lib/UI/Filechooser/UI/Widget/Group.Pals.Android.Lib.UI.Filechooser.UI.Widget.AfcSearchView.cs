@@ -27,8 +27,10 @@ namespace Group.Pals.Android.Lib.UI.Filechooser.UI.Widget
         static Delegate cb_isIconified;
         static IntPtr id_isIconified;
         static Delegate cb_getOnQueryTextListener;
+        static Delegate cb_setOnQueryTextListener_Lgroup_pals_android_lib_ui_filechooser_ui_widget_AfcSearchView_OnQueryTextListener_;
         static IntPtr id_getOnQueryTextListener;
         static Delegate cb_getOnStateChangeListener;
+        static Delegate cb_setOnStateChangeListener_Lgroup_pals_android_lib_ui_filechooser_ui_widget_AfcSearchView_OnStateChangeListener_;
         static IntPtr id_getOnStateChangeListener;
         static IntPtr id_setOnQueryTextListener;
         static IntPtr id_setOnStateChangeListener;
@@ -329,6 +331,20 @@ namespace Group.Pals.Android.Lib.UI.Filechooser.UI.Widget
             return global::Android.Runtime.JNIEnv.ToLocalJniHandle(view.OnQueryTextListener);
         }
 
+        static Delegate GetSetOnQueryTextListener_Lgroup_pals_android_lib_ui_filechooser_ui_widget_AfcSearchView_OnQueryTextListener_Handler()
+        {
+            if (cb_setOnQueryTextListener_Lgroup_pals_android_lib_ui_filechooser_ui_widget_AfcSearchView_OnQueryTextListener_ == null)
+                cb_setOnQueryTextListener_Lgroup_pals_android_lib_ui_filechooser_ui_widget_AfcSearchView_OnQueryTextListener_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate(new Action<IntPtr, IntPtr, IntPtr>(n_SetOnQueryTextListener_Lgroup_pals_android_lib_ui_filechooser_ui_widget_AfcSearchView_OnQueryTextListener_));
+            return cb_setOnQueryTextListener_Lgroup_pals_android_lib_ui_filechooser_ui_widget_AfcSearchView_OnQueryTextListener_;
+        }
+
+        static void n_SetOnQueryTextListener_Lgroup_pals_android_lib_ui_filechooser_ui_widget_AfcSearchView_OnQueryTextListener_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        {
+            var view = global::Java.Lang.Object.GetObject<AfcSearchView>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var p0 = global::Java.Lang.Object.GetObject<IOnQueryTextListener>(native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            view.OnQueryTextListener = p0;
+        }
+
         public virtual IOnQueryTextListener OnQueryTextListener
         {
             [global::Android.Runtime.Register("getOnQueryTextListener", "()Lgroup/pals/android/lib/ui/filechooser/ui/widget/AfcSearchView$OnQueryTextListener;", "GetGetOnQueryTextListenerHandler")]
@@ -350,7 +366,7 @@ namespace Group.Pals.Android.Lib.UI.Filechooser.UI.Widget
                         global::Android.Runtime.JNIEnv.GetMethodID(ThresholdClass, "getOnQueryTextListener", signature)),
                     global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
-            [global::Android.Runtime.Register("setOnQueryTextListener", "(Lgroup/pals/android/lib/ui/filechooser/ui/widget/AfcSearchView$OnQueryTextListener;)V", "")]
+            [global::Android.Runtime.Register("setOnQueryTextListener", "(Lgroup/pals/android/lib/ui/filechooser/ui/widget/AfcSearchView$OnQueryTextListener;)V", "GetSetOnQueryTextListener_Lgroup_pals_android_lib_ui_filechooser_ui_widget_AfcSearchView_OnQueryTextListener_Handler")]
             set
             {
                 const string signature = "(Lgroup/pals/android/lib/ui/filechooser/ui/widget/AfcSearchView$OnQueryTextListener;)V";
@@ -382,6 +398,20 @@ namespace Group.Pals.Android.Lib.UI.Filechooser.UI.Widget
             return global::Android.Runtime.JNIEnv.ToLocalJniHandle(view.OnStateChangeListener);
         }
 
+        static Delegate GetSetOnStateChangeListener_Lgroup_pals_android_lib_ui_filechooser_ui_widget_AfcSearchView_OnStateChangeListener_Handler()
+        {
+            if (cb_setOnStateChangeListener_Lgroup_pals_android_lib_ui_filechooser_ui_widget_AfcSearchView_OnStateChangeListener_ == null)
+                cb_setOnStateChangeListener_Lgroup_pals_android_lib_ui_filechooser_ui_widget_AfcSearchView_OnStateChangeListener_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate(new Action<IntPtr, IntPtr, IntPtr>(n_SetOnStateChangeListener_Lgroup_pals_android_lib_ui_filechooser_ui_widget_AfcSearchView_OnStateChangeListener_));
+            return cb_setOnStateChangeListener_Lgroup_pals_android_lib_ui_filechooser_ui_widget_AfcSearchView_OnStateChangeListener_;
+        }
+
+        static void n_SetOnStateChangeListener_Lgroup_pals_android_lib_ui_filechooser_ui_widget_AfcSearchView_OnStateChangeListener_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        {
+            var view = global::Java.Lang.Object.GetObject<AfcSearchView>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var p0 = global::Java.Lang.Object.GetObject<IOnStateChangeListener>(native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            view.OnStateChangeListener = p0;
+        }
+
         public virtual IOnStateChangeListener OnStateChangeListener
         {
             [global::Android.Runtime.Register("getOnStateChangeListener", "()Lgroup/pals/android/lib/ui/filechooser/ui/widget/AfcSearchView$OnStateChangeListener;", "GetGetOnStateChangeListenerHandler")]
@@ -401,7 +431,7 @@ namespace Group.Pals.Android.Lib.UI.Filechooser.UI.Widget
                         global::Android.Runtime.JNIEnv.GetMethodID(ThresholdClass, "getOnStateChangeListener", signature)),
                     global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
-            [global::Android.Runtime.Register("setOnStateChangeListener", "(Lgroup/pals/android/lib/ui/filechooser/ui/widget/AfcSearchView$OnStateChangeListener;)V", "")]
+            [global::Android.Runtime.Register("setOnStateChangeListener", "(Lgroup/pals/android/lib/ui/filechooser/ui/widget/AfcSearchView$OnStateChangeListener;)V", "GetSetOnStateChangeListener_Lgroup_pals_android_lib_ui_filechooser_ui_widget_AfcSearchView_OnStateChangeListener_Handler")]
             set
             {
                 const string signature = "(Lgroup/pals/android/lib/ui/filechooser/ui/widget/AfcSearchView$OnStateChangeListener;)V";
