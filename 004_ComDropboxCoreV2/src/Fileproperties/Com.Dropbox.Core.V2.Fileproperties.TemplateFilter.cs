@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Com.Dropbox.Core.V2.Fileproperties {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dropbox.core.v2.fileproperties']/class[@name='TemplateFilter']"
 	[global::Android.Runtime.Register ("com/dropbox/core/v2/fileproperties/TemplateFilter", DoNotGenerateAcw=true)]
-	public sealed partial class TemplateFilter : global::Com.Dropbox.Core.V2.Fileproperties.TemplateFilterBase {
+	public sealed partial class TemplateFilter : global::Java.Lang.Object {
 
 		[Register ("FILTER_NONE")]
 		public static global::Com.Dropbox.Core.V2.Fileproperties.TemplateFilter FilterNone {

@@ -6,7 +6,7 @@ namespace Com.Dropbox.Core.V2.Teamlog {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dropbox.core.v2.teamlog']/class[@name='NonTeamMemberLogInfo']"
 	[global::Android.Runtime.Register ("com/dropbox/core/v2/teamlog/NonTeamMemberLogInfo", DoNotGenerateAcw=true)]
-	public class NonTeamMemberLogInfo : global::Java.Lang.Object {
+	public class NonTeamMemberLogInfo : global::Com.Dropbox.Core.V2.Teamlog.UserLogInfo {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/dropbox/core/v2/teamlog/NonTeamMemberLogInfo", typeof (NonTeamMemberLogInfo));
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]

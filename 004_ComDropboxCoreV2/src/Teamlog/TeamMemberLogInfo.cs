@@ -6,7 +6,7 @@ namespace Com.Dropbox.Core.V2.Teamlog {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dropbox.core.v2.teamlog']/class[@name='TeamMemberLogInfo']"
 	[global::Android.Runtime.Register ("com/dropbox/core/v2/teamlog/TeamMemberLogInfo", DoNotGenerateAcw=true)]
-	public class TeamMemberLogInfo : global::Java.Lang.Object {
+	public class TeamMemberLogInfo : global::Com.Dropbox.Core.V2.Teamlog.UserLogInfo {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/dropbox/core/v2/teamlog/TeamMemberLogInfo", typeof (TeamMemberLogInfo));
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]

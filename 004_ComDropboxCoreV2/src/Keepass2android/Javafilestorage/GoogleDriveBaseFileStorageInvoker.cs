@@ -47,12 +47,13 @@ namespace Keepass2android.Javafilestorage {
 			IntPtr native_p3 = JNIEnv.NewArray (p3);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-				__args [0] = new JniArgumentValue (JNIEnv.ToLocalJniHandle (p0));
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JniArgumentValue (p1);
 				__args [2] = new JniArgumentValue (native_p2);
 				__args [3] = new JniArgumentValue (native_p3);
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
+				GC.KeepAlive (p0);
 				if (p2 != null) {
 					JNIEnv.CopyArray (native_p2, p2);
 					JNIEnv.DeleteLocalRef (native_p2);
