@@ -21,7 +21,7 @@ namespace Security.Tests.Part004Teamlog {
 			Assert.True (context.IsTeamMember);
 			TeamMemberLogInfo value = context.TeamMemberValue;
 			Assert.Equal (member, value.Handle);
-			Assert.IsAssignableFrom<UserLogInfo> (value);
+			Assert.Same (value, Java.Lang.Object.GetObject<UserLogInfo> (member, JniHandleOwnership.DoNotTransfer));
 			var calls = JavaVm.Calls.Where (c => c.Class == Context).ToList ();
 			Assert.Equal (new [] { "isTeamMember()Z", "getTeamMemberValue()Lcom/dropbox/core/v2/teamlog/TeamMemberLogInfo;" }, calls.Select (c => c.Name + c.Signature));
 			Assert.All (calls, c => Assert.Same (context, c.Receiver));
