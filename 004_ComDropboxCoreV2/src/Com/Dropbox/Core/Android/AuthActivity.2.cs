@@ -1,6 +1,0 @@
-namespace Com.Dropbox.Core.Android
-{
-    public partial class AuthActivity
-    {
-    }
-}
