@@ -1,5 +1,5 @@
 // Stand-in for Xamarin.Android's JNIEnv: StartCreateInstance by JNI class name, as a listener
-// Implementor makes its own Java object (added for part 001).
+// Implementor makes its own Java object.
 using System;
 
 namespace Android.Runtime {

@@ -1,5 +1,4 @@
-// Stand-in for Java.Interop's JniObjectReference constructor that takes a reference type (added
-// for part 004).
+// Stand-in for Java.Interop's JniObjectReference constructor that takes a reference type.
 using System;
 using Java.Interop;
 

@@ -1,5 +1,5 @@
 // Stand-in for Java.Lang.Throwable: the members that bound exceptions override or call, as
-// Java.Lang.Object has them (added for part 004).
+// Java.Lang.Object has them.
 using System;
 using Android.Runtime;
 
