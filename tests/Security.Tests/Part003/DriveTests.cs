@@ -152,7 +152,7 @@ namespace Security.Tests.Part003 {
 
 			var calls = CallsOn (Api, Prefs, "com/google/android/gms/drive/DrivePreferencesApi");
 			Assert.Equal (new [] { "requestSync", "getFileUploadPreferences", "setNetworkTypePreference", "setRoamingAllowed", "setFileUploadPreferences" }, calls.Select (c => c.Name));
-			Assert.Equal (new object [] { 2 }, calls [2].Args);
+			Assert.Equal (new object [] { FileUploadPreferences.NetworkTypeWifiOnly }, calls [2].Args);
 			Assert.Equal ("(Z)V", calls [3].Signature);
 			Assert.Equal (new object [] { client, prefs }, calls [4].Args);
 		}
